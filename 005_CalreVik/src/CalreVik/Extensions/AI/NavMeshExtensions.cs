@@ -1,0 +1,27 @@
+/*
+ * Sets a NavMeshAgent's destination, samples the navmesh near it within maxDistance, and returns
+ * the destination when the distance test passes, otherwise Vector3.zero.
+ */
+using System;
+using UnityEngine;
+using UnityEngine.AI;
+using CalreVik.Extensions.Deconstructions;
+
+using Object = UnityEngine.Object;
+
+namespace CalreVik.Extensions.AI;
+public static class NavMeshExtensions
+{
+	public static Vector3 MobilePoint(this NavMeshAgent agent, Vector3 destination, float maxDistance = .1f, int agentTypeID = 0)
+	{
+		if (destination == Mathf.Infinity * Vector3.one)
+			return Vector3.zero;
+		agent.SetDestination(destination);
+		NavMesh.SamplePosition(destination, out var navMeshHit, maxDistance, agentTypeID);
+		var notZero = agent.remainingDistance + navMeshHit.distance;
+		var remainingDistance = agent.remainingDistance;
+		// The threshold is 2 × 4.45 = 8.9 units, compared with remainingDistance minus notZero.
+		bool result = navMeshHit.distance.IsEqualApproximately(0) || remainingDistance - notZero <= 2 * 4.45f;
+		return result ? destination : Vector3.zero;
+	}
+}
