@@ -11,7 +11,7 @@ namespace Il2CppInterop.Runtime.Injection
         public static void RegisterTypeInIl2Cpp<T>() where T : class
         {
             if (Il2CppClassPointerStore<T>.NativeClassPtr == System.IntPtr.Zero)
-                Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T).Assembly.GetName().Name + ".dll", typeof(T).Namespace ?? "", typeof(T).Name);
+                Il2CppClassPointerStore<T>.NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T));
         }
     }
 }

@@ -22,22 +22,15 @@ namespace Il2CppInterop.Runtime
 
         private sealed class ClassInfo
         {
-            public string Name;
             public readonly Dictionary<string, IntPtr> Fields = new();
             public readonly Dictionary<string, IntPtr> Methods = new();
-        }
-
-        private sealed class MethodInfo
-        {
-            public IntPtr Class;
-            public NativeBody Body;
         }
 
         private static readonly object Gate = new();
         private static readonly Dictionary<string, IntPtr> ClassesByName = new();
         private static readonly Dictionary<IntPtr, ClassInfo> Classes = new();
         private static readonly Dictionary<IntPtr, int> FieldOffsets = new();
-        private static readonly Dictionary<IntPtr, MethodInfo> Methods = new();
+        private static readonly Dictionary<IntPtr, NativeBody> Methods = new();
         private static readonly Dictionary<IntPtr, string> Strings = new();
         private static int nextOffset = HeaderSize;
 
@@ -52,11 +45,15 @@ namespace Il2CppInterop.Runtime
                 {
                     klass = NewHandle();
                     ClassesByName[name] = klass;
-                    Classes[klass] = new ClassInfo { Name = name };
+                    Classes[klass] = new ClassInfo();
                 }
                 return klass;
             }
         }
+
+        /// <summary>The native class named after a managed type (stand-in and injected classes).</summary>
+        internal static IntPtr GetIl2CppClass(Type type) =>
+            GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
         {
@@ -84,9 +81,6 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Method(clazz, "#" + token);
 
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
-            Method(clazz, methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
-
         private static IntPtr Method(IntPtr clazz, string key)
         {
             lock (Gate)
@@ -96,7 +90,7 @@ namespace Il2CppInterop.Runtime
                 {
                     method = NewHandle();
                     info.Methods[key] = method;
-                    Methods[method] = new MethodInfo { Class = clazz };
+                    Methods[method] = null;
                 }
                 return method;
             }
@@ -109,7 +103,7 @@ namespace Il2CppInterop.Runtime
         public static void SetMethodBody(IntPtr method, NativeBody body)
         {
             lock (Gate)
-                Methods[method].Body = body;
+                Methods[method] = Methods.ContainsKey(method) ? body : throw new ArgumentException("Unknown method pointer");
         }
 
         public static void il2cpp_runtime_class_init(IntPtr clazz)
@@ -127,14 +121,12 @@ namespace Il2CppInterop.Runtime
             return obj;
         }
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => *(IntPtr*)obj;
-
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
             NativeBody body;
             lock (Gate)
-                body = Methods.TryGetValue(method, out MethodInfo info) ? info.Body : throw new ArgumentException("Unknown method pointer");
+                body = Methods.TryGetValue(method, out NativeBody known) ? known : throw new ArgumentException("Unknown method pointer");
             if (body == null)
                 return IntPtr.Zero;
             try

@@ -70,7 +70,7 @@ namespace Il2CppInterop.Runtime
             RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
             // Stand-in classes (this assembly) get a native class under their own name.
             if (NativeClassPtr == IntPtr.Zero && typeof(T).Assembly == typeof(IL2CPP).Assembly)
-                NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T).Assembly.GetName().Name + ".dll", typeof(T).Namespace ?? "", typeof(T).Name);
+                NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T));
         }
     }
 
