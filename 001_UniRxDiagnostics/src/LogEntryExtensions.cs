@@ -15,6 +15,13 @@ public static class LogEntryExtensions
 {
     private static readonly nint NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0;
 
+    static LogEntryExtensions()
+    {
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("UniRx.dll", "UniRx.Diagnostics", "LogEntryExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LogToUnityDebug", "System.IDisposable", "UniRx.IObservable<UniRx.Diagnostics.LogEntry>");
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 627171, XrefRangeEnd = 627179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source)

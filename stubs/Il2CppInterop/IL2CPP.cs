@@ -81,6 +81,10 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Method(clazz, "#" + token);
 
+        /// <summary>A method by its signature, for proxies whose methods have no token.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
+            Method(clazz, returnTypeName + " " + methodName + (isGeneric ? "<>" : "") + "(" + string.Join(",", argTypes) + ")");
+
         private static IntPtr Method(IntPtr clazz, string key)
         {
             lock (Gate)

@@ -1,0 +1,61 @@
+/*
+ * Stand-in for the game's UniRx and mscorlib stream proxies: a log entry, an observable source that
+ * pushes values to its subscribers, and the disposable a subscription returns.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace UniRx.Diagnostics
+{
+    public class LogEntry : Il2CppSystem.Object
+    {
+        public string Message;
+
+        public LogEntry(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public LogEntry(string message) => Message = message;
+    }
+}
+
+namespace Il2CppSystem
+{
+    public class IObservable<T> : Object
+    {
+        private readonly List<Action<T>> observers = new();
+
+        public IObservable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public IObservable()
+        {
+        }
+
+        public IDisposable Subscribe(Action<T> onNext)
+        {
+            observers.Add(onNext);
+            return new IDisposable(() => observers.Remove(onNext));
+        }
+
+        public void OnNext(T value)
+        {
+            foreach (Action<T> observer in observers.ToArray())
+                observer(value);
+        }
+    }
+
+    public class IDisposable : Object
+    {
+        private readonly Action dispose;
+
+        public IDisposable(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public IDisposable(Action dispose) => this.dispose = dispose;
+
+        public void Dispose() => dispose?.Invoke();
+    }
+}
