@@ -24,11 +24,40 @@ namespace Il2CppInterop.Common.Attributes
         public long MetadataInitTokenRva;
         public long MetadataInitFlagRva;
     }
+
+    /// <summary>The name a renamed member had in the game's metadata.</summary>
+    public sealed class ObfuscatedNameAttribute : Attribute
+    {
+        public readonly string ObfuscatedName;
+
+        public ObfuscatedNameAttribute(string obfuscatedName) => ObfuscatedName = obfuscatedName;
+    }
 }
 
+// The proxies import these namespaces; they call nothing in them.
 namespace Il2CppInterop.Runtime.Attributes
 {
-    // The proxies import this namespace; they call nothing in it.
+    internal static class NamespaceHolder
+    {
+    }
+}
+
+namespace Il2CppInterop.Runtime.InteropTypes.Fields
+{
+    internal static class NamespaceHolder
+    {
+    }
+}
+
+namespace Il2CppInterop.Common
+{
+    internal static class NamespaceHolder
+    {
+    }
+}
+
+namespace Il2CppInterop.Common.XrefScans
+{
     internal static class NamespaceHolder
     {
     }

@@ -6,6 +6,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -19,9 +20,13 @@ namespace Il2CppInterop.Runtime
         private const int HeaderSize = 16;
         private const int SlotSize = 256;
         private const int ObjectSize = 1 << 20;
+        internal const int ArrayLengthOffset = 24;
+        internal const int ArrayDataOffset = 32;
 
         private sealed class ClassInfo
         {
+            public string Name;
+            public IntPtr Type;
             public readonly Dictionary<string, IntPtr> Fields = new();
             public readonly Dictionary<string, IntPtr> Methods = new();
         }
@@ -32,6 +37,8 @@ namespace Il2CppInterop.Runtime
         private static readonly Dictionary<IntPtr, int> FieldOffsets = new();
         private static readonly Dictionary<IntPtr, NativeBody> Methods = new();
         private static readonly Dictionary<IntPtr, string> Strings = new();
+        private static readonly Dictionary<IntPtr, IntPtr> TypeClasses = new();
+        private static readonly Dictionary<IntPtr, byte[]> StaticValues = new();
         private static int nextOffset = HeaderSize;
 
         private static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(16);
@@ -45,7 +52,8 @@ namespace Il2CppInterop.Runtime
                 {
                     klass = NewHandle();
                     ClassesByName[name] = klass;
-                    Classes[klass] = new ClassInfo();
+                    Classes[klass] = new ClassInfo { Name = name, Type = NewHandle() };
+                    TypeClasses[Classes[klass].Type] = klass;
                 }
                 return klass;
             }
@@ -54,6 +62,26 @@ namespace Il2CppInterop.Runtime
         /// <summary>The native class named after a managed type (stand-in and injected classes).</summary>
         internal static IntPtr GetIl2CppClass(Type type) =>
             GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
+
+        public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
+        {
+            string name;
+            lock (Gate)
+                name = Class(enclosingType).Name;
+            return GetIl2CppClass("", name, nestedTypeName);
+        }
+
+        public static IntPtr il2cpp_class_get_type(IntPtr klass)
+        {
+            lock (Gate)
+                return Class(klass).Type;
+        }
+
+        public static IntPtr il2cpp_class_from_type(IntPtr type)
+        {
+            lock (Gate)
+                return TypeClasses.TryGetValue(type, out IntPtr klass) ? klass : throw new ArgumentException("Unknown type pointer");
+        }
 
         public static IntPtr GetIl2CppField(IntPtr clazz, string fieldName)
         {
@@ -77,6 +105,57 @@ namespace Il2CppInterop.Runtime
         {
             lock (Gate)
                 return (uint)FieldOffsets[field];
+        }
+
+        /// <summary>Copies the value last stored in a static field (nothing, so the caller's default, if none was).</summary>
+        public static void il2cpp_field_static_get_value(IntPtr field, void* value)
+        {
+            byte[] stored;
+            lock (Gate)
+                stored = FieldOffsets.ContainsKey(field) ? StaticValues.GetValueOrDefault(field) : throw new ArgumentException("Unknown field pointer");
+            if (stored != null)
+                stored.CopyTo(new Span<byte>(value, stored.Length));
+        }
+
+        /// <summary>Stores a reference-type static field: the value is the object pointer itself.</summary>
+        public static void il2cpp_field_static_set_value(IntPtr field, void* value)
+        {
+            lock (Gate)
+                StaticValues[field] = FieldOffsets.ContainsKey(field) ? BitConverter.GetBytes((long)value) : throw new ArgumentException("Unknown field pointer");
+        }
+
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
+
+        /// <summary>A boxed value lies after the object header; a value type takes at most one field slot.</summary>
+        public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + HeaderSize;
+
+        public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
+        {
+            IntPtr obj = il2cpp_object_new(klass);
+            Buffer.MemoryCopy((void*)data, (void*)il2cpp_object_unbox(obj), SlotSize, SlotSize);
+            return obj;
+        }
+
+        internal static IntPtr NewArray(IntPtr elementClass, long length, int elementSize)
+        {
+            string name;
+            lock (Gate)
+                name = Class(elementClass).Name + "[]";
+            IntPtr array = (IntPtr)NativeMemory.AllocZeroed((nuint)(ArrayDataOffset + length * elementSize));
+            *(IntPtr*)array = GetIl2CppClass("", "", name);
+            *(long*)(array + ArrayLengthOffset) = length;
+            return array;
+        }
+
+        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+        {
+            if (typeof(T).IsValueType)
+                return Unsafe.Read<T>((void*)(isFieldPointer || !valueTypeWouldBeBoxed ? objectPointer : il2cpp_object_unbox(objectPointer)));
+            if (isFieldPointer)
+                objectPointer = *(IntPtr*)objectPointer;
+            if (typeof(T) == typeof(string))
+                return (T)(object)Il2CppStringToManaged(objectPointer);
+            return objectPointer == IntPtr.Zero ? default : (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
         }
 
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => Method(clazz, "#" + token);
@@ -109,6 +188,19 @@ namespace Il2CppInterop.Runtime
             lock (Gate)
                 Methods[method] = Methods.ContainsKey(method) ? body : throw new ArgumentException("Unknown method pointer");
         }
+
+        /// <summary>The stand-in has no overrides: an object's virtual method is the one asked for.</summary>
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+
+        /// <summary>A reflection object for a method: an object of System.Reflection.MethodInfo holding the method pointer.</summary>
+        public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
+        {
+            IntPtr obj = il2cpp_object_new(GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo"));
+            *(IntPtr*)il2cpp_object_unbox(obj) = method;
+            return obj;
+        }
+
+        public static IntPtr il2cpp_method_get_from_reflection(IntPtr method) => *(IntPtr*)il2cpp_object_unbox(method);
 
         public static void il2cpp_runtime_class_init(IntPtr clazz)
         {

@@ -47,14 +47,16 @@ namespace Il2CppInterop.Runtime.Runtime
                 Wrappers.TryAdd(pointer, wrapper);
         }
 
-        public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase
+        public static T Get<T>(IntPtr ptr) where T : Il2CppObjectBase => (T)Get(typeof(T), ptr);
+
+        internal static Il2CppObjectBase Get(Type type, IntPtr ptr)
         {
             if (ptr == IntPtr.Zero)
                 return null;
             lock (Wrappers)
-                if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase wrapper) && wrapper is T known)
-                    return known;
-            return (T)Activator.CreateInstance(typeof(T), ptr);
+                if (Wrappers.TryGetValue(ptr, out Il2CppObjectBase wrapper) && type.IsInstanceOfType(wrapper))
+                    return wrapper;
+            return (Il2CppObjectBase)Activator.CreateInstance(type, ptr);
         }
     }
 }
@@ -68,8 +70,9 @@ namespace Il2CppInterop.Runtime
         static Il2CppClassPointerStore()
         {
             RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-            // Stand-in classes (this assembly) get a native class under their own name.
-            if (NativeClassPtr == IntPtr.Zero && typeof(T).Assembly == typeof(IL2CPP).Assembly)
+            // Stand-in classes (this assembly) and mscorlib's primitives and string get a native class
+            // under their own name.
+            if (NativeClassPtr == IntPtr.Zero && (typeof(T).Assembly == typeof(IL2CPP).Assembly || typeof(T).IsPrimitive || typeof(T) == typeof(string)))
                 NativeClassPtr = IL2CPP.GetIl2CppClass(typeof(T));
         }
     }
