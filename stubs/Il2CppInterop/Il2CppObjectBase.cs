@@ -13,12 +13,16 @@ namespace Il2CppInterop.Runtime.InteropTypes
     {
         public IntPtr Pointer { get; private set; }
 
-        /// <summary>Allocates a native object of the managed type's registered class.</summary>
+        /// <summary>
+        /// Allocates a native object of the managed type's class; a managed type that derives from a
+        /// proxy gets a class under its own name on first use.
+        /// </summary>
         protected Il2CppObjectBase()
         {
-            IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(GetType()).GetField("NativeClassPtr").GetValue(null);
+            var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(GetType()).GetField("NativeClassPtr");
+            IntPtr klass = (IntPtr)store.GetValue(null);
             if (klass == IntPtr.Zero)
-                throw new InvalidOperationException(GetType().Name + " is not registered with IL2CPP");
+                store.SetValue(null, klass = IL2CPP.GetIl2CppClass(GetType()));
             Pointer = IL2CPP.il2cpp_object_new(klass);
             Il2CppObjectPool.Register(Pointer, this);
         }

@@ -59,3 +59,20 @@ namespace Il2CppSystem
         public void Dispose() => dispose?.Invoke();
     }
 }
+
+namespace UniRx
+{
+    public class IntReactiveProperty : Il2CppSystem.Object
+    {
+        public IntReactiveProperty(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class BoolReactiveProperty : Il2CppSystem.Object
+    {
+        public BoolReactiveProperty(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -134,18 +134,4 @@ namespace UnityEngine
         {
         }
     }
-
-    public struct Vector2
-    {
-        public float x;
-        public float y;
-
-        public Vector2(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
-
-        public override string ToString() => $"({x:F2}, {y:F2})";
-    }
 }

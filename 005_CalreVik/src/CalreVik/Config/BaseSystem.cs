@@ -83,7 +83,7 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
     }
   }
 
-  public override unsafe void Read(string rootName, XmlDocument xml) {
+  public virtual unsafe void Read(string rootName, XmlDocument xml) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* stackalloc_pointer = stackalloc IntPtr[2];
     stackalloc_pointer[0] = IL2CPP.ManagedStringToIl2Cpp(rootName);
@@ -94,7 +94,7 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
     IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Virtual_Void_String_XmlDocument_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
-  public override unsafe void Write(XmlWriter writer) {
+  public virtual unsafe void Write(XmlWriter writer) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr* stackalloc_pointer = stackalloc IntPtr[1];
     stackalloc_pointer[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);

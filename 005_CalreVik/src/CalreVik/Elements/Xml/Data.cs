@@ -1,6 +1,6 @@
 /*
  * Base for one XML settings section: Control calls Init, Read and Write on each instance, and
- * these defaults do nothing.
+ * these defaults do nothing. A section is a native object too, so native sections derive from it.
  */
 using CalreVik.Extensions.Deconstructions;
 using UnityEngine;
@@ -8,9 +8,17 @@ using UnityEngine.Playables;
 using System.Xml;
 
 namespace CalreVik.Elements.Xml;
-public class Data(string elementName)
+public class Data : Il2CppSystem.Object
 {
-	protected string _elementName = elementName;
+	protected string _elementName;
+
+	public Data(string elementName) => _elementName = elementName;
+	/// <summary>
+	/// Wraps a native section, such as a BaseSystem, whose members run through its own pointer.
+	/// </summary>
+	public Data(System.IntPtr pointer) : base(pointer)
+	{
+	}
 
 	public virtual void Init()
 	{
