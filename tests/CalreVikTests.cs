@@ -2,9 +2,14 @@ using System;
 using System.IO;
 using System.Xml;
 using CalreVik.Elements.Xml;
+using CalreVik.URP;
+using CalreVik.URP.PostProcessing;
 using CalreVik.Extensions;
 using CalreVik.Extensions.Deconstructions;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using UnityEngine.Rendering;
 using Xunit;
 
 public class CalreVikTests
@@ -75,5 +80,49 @@ public class CalreVikTests
         Assert.Equal((0.5f, 0.5f, 0.5f), (x, y, z));
         var single = default(Vector2);
         Assert.Throws<IndexOutOfRangeException>(() => single.Convert("50"));
+    }
+
+    [Fact]
+    public unsafe void OverlayFadeRunsThroughTheNativeBodiesAndKeepsItsParameters()
+    {
+        // The game's native bodies: Start shows the overlay, each Update fades it by a quarter
+        // second, End hides it.
+        IntPtr klass = IL2CPP.GetIl2CppClass("IL.dll", "CalreVik.URP", "OverlayXFadeControl");
+        OverlayXFadeControl Control(IntPtr instance) => Il2CppObjectPool.Get<OverlayXFadeControl>(instance);
+        IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664765), (instance, args) =>
+        {
+            Control(instance)._isProcess = Control(instance)._xFade.IsProcess.value = true;
+            return IntPtr.Zero;
+        });
+        IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664766), (instance, args) =>
+        {
+            var control = Control(instance);
+            control._timer += 0.25f;
+            control._xFade.Alpha.value = 1 - control._timer / control.Duration;
+            control._isEnd = control._timer >= control.Duration;
+            return IntPtr.Zero;
+        });
+        IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664762), (instance, args) =>
+        {
+            long isEnd = Control(instance)._isEnd ? 1 : 0;
+            return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&isEnd));
+        });
+        IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 100664764), (instance, args) =>
+        {
+            Control(instance)._isProcess = Control(instance)._xFade.IsProcess.value = false;
+            return IntPtr.Zero;
+        });
+
+        var fade = new OverlayXFade { IsProcess = new BoolParameter(false), Alpha = new ClampedFloatParameter(1, 0, 1) };
+        var control = new OverlayXFadeControl { _xFade = fade, Duration = 0.5f };
+        Assert.Same(fade, control._xFade);
+        control.Start();
+        Assert.True(control._isProcess && fade.IsProcess.value);
+        control.Update();
+        Assert.Equal((0.5f, false), (fade.Alpha.value, control.IsEnd));
+        control.Update();
+        Assert.Equal((0f, true), (fade.Alpha.value, control.IsEnd));
+        control.End();
+        Assert.False(control._isProcess || fade.IsProcess.value);
     }
 }
