@@ -3,6 +3,10 @@
  * the handlers set here with IL2CPP.SetMethodBody.
  */
 using System;
+using System.IO;
+using System.Xml;
+using CalreVik.Elements.Xml;
+using CalreVik.Unity.Audio;
 using Cinemachine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -35,4 +39,64 @@ unsafe
     IntPtr utilityClass = IL2CPP.GetIl2CppClass("RensaRia.dll", "RensaRia", "ObjectUtility");
     IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(utilityClass, 100665114), (instance, args) => new GameObject("StrippedCube").Pointer);
     Console.WriteLine($"MakeStrippedCube returned {ObjectUtility.MakeStrippedCube().name}");
+
+    // CalreVik: a settings file with two sections is created, changed and read back.
+    string folder = Path.Combine(Path.GetTempPath(), "example-" + Environment.ProcessId);
+    Directory.CreateDirectory(folder);
+    var sound = new ValueSection("Sound", "80");
+    var settings = new Settings(folder, sound, new ValueSection("Graphic", "High"));
+    settings.Read();
+    sound.Value = "20";
+    settings.Write();
+    var reread = new Settings(folder, new ValueSection("Sound", null), new ValueSection("Graphic", null));
+    reread.Read();
+    foreach (ValueSection section in reread.Datas)
+        Console.WriteLine($"setting {section.Name} = {section.Value}");
+
+    // CalreVik: a one-second 16-bit stereo wave file at 22050 Hz becomes an audio clip.
+    string wave = Path.Combine(folder, "tone.wav");
+    using (var writer = new BinaryWriter(File.Create(wave)))
+    {
+        int bytes = 22050 * 2 * 2;
+        writer.Write("RIFF".ToCharArray());
+        writer.Write(36 + bytes);
+        writer.Write("WAVEfmt ".ToCharArray());
+        foreach (int value in new[] { 16, 1 | 2 << 16, 22050, 22050 * 4, 4 | 16 << 16 })
+            writer.Write(value);
+        writer.Write("data".ToCharArray());
+        writer.Write(bytes);
+        for (int i = 0; i < bytes / 2; i++)
+            writer.Write((short)(Math.Sin(i / 2 * 440 * 2 * Math.PI / 22050) * 8000));
+    }
+    AudioClip clip = ExternalAudioClip.Load(wave);
+    Console.WriteLine($"clip {Path.GetFileName(clip.name)}: {clip.samples} samples, {clip.channels} channels, {clip.frequency} Hz");
+    Directory.Delete(folder, true);
+}
+
+// A settings section that keeps one value under its own element.
+class ValueSection : Data
+{
+    public string Value;
+    public ValueSection(string elementName, string value) : base(elementName) => Value = value;
+    public string Name => _elementName;
+    public override void Read(string rootName, XmlDocument xml) =>
+        Value = xml.SelectSingleNode($"/{rootName}/{_elementName}/Value")?.InnerText;
+    public override void Write(XmlWriter writer)
+    {
+        writer.WriteStartElement(_elementName);
+        writer.WriteElementString("Value", Value);
+        writer.WriteEndElement();
+    }
+}
+
+// The settings file: Control's fields are set by a subclass, as the game's settings do.
+class Settings : Control
+{
+    public Settings(string folder, params Data[] datas)
+    {
+        _savePath = folder + Path.DirectorySeparatorChar;
+        _saveName = "Setting.xml";
+        _rootName = "Setting";
+        _datas = datas;
+    }
 }
