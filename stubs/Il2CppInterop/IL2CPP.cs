@@ -63,6 +63,25 @@ namespace Il2CppInterop.Runtime
         internal static IntPtr GetIl2CppClass(Type type) =>
             GetIl2CppClass(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.Name);
 
+        internal static string ClassName(IntPtr klass)
+        {
+            lock (Gate)
+                return Class(klass).Name;
+        }
+
+        /// <summary>A generic method made concrete: a method of the definition's class keyed by the type arguments too.</summary>
+        internal static IntPtr ConstructedMethod(IntPtr definition, string typeArguments)
+        {
+            IntPtr klass = IntPtr.Zero;
+            string key = null;
+            lock (Gate)
+                foreach (var (candidate, info) in Classes)
+                    foreach (var (name, method) in info.Methods)
+                        if (method == definition)
+                            (klass, key) = (candidate, name);
+            return key == null ? throw new ArgumentException("Unknown method pointer") : Method(klass, key + "[" + typeArguments + "]");
+        }
+
         public static IntPtr GetIl2CppNestedType(IntPtr enclosingType, string nestedTypeName)
         {
             string name;

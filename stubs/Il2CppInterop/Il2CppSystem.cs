@@ -3,7 +3,10 @@
  * the types, delegates, reflection and XML proxies that the parts pass by pointer.
  */
 using System;
+using System.Linq;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem
 {
@@ -21,9 +24,64 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem
 {
-    public class Type : Object
+    /// <summary>A type object holds its native type handle.</summary>
+    public unsafe class Type : Object
     {
         public Type(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public static Type internal_from_handle(IntPtr handle)
+        {
+            IntPtr obj = IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Type"));
+            *(IntPtr*)IL2CPP.il2cpp_object_unbox(obj) = handle;
+            return new Type(obj);
+        }
+
+        public RuntimeTypeHandle TypeHandle => new() { value = *(IntPtr*)IL2CPP.il2cpp_object_unbox(Pointer) };
+
+        internal string Name => IL2CPP.ClassName(IL2CPP.il2cpp_class_from_type(TypeHandle.value));
+
+        internal static string Names(Il2CppReferenceArray<Type> types) => string.Join(",", types.Select(type => type.Name));
+
+        /// <summary>The constructed class is named after the definition and its arguments, e.g. RangeValue`1[System.Int32].</summary>
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments) =>
+            internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("", "", Name + "[" + Names(typeArguments) + "]")));
+    }
+
+    public struct RuntimeTypeHandle
+    {
+        public IntPtr value;
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ValueType()
+        {
+        }
+    }
+
+    public sealed class ValueTuple<T1, T2> : ValueType
+    {
+        public ValueTuple(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class ReadOnlySpan<T> : ValueType
+    {
+        public ReadOnlySpan(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class ArraySegment<T> : ValueType
+    {
+        public ArraySegment(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -36,8 +94,39 @@ namespace Il2CppSystem
     }
 }
 
+namespace Il2CppSystem.Collections
+{
+    public class IEnumerator : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IEnumerator<T> : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
 namespace Il2CppSystem.Reflection
 {
+    /// <summary>A method object holds its native method pointer (IL2CPP.il2cpp_method_get_object).</summary>
+    public class MethodInfo : Object
+    {
+        public MethodInfo(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments) =>
+            new(IL2CPP.il2cpp_method_get_object(IL2CPP.ConstructedMethod(IL2CPP.il2cpp_method_get_from_reflection(Pointer), Type.Names(typeArguments)), IntPtr.Zero));
+    }
+
     public class FieldInfo : Object
     {
         public FieldInfo(IntPtr pointer) : base(pointer)
