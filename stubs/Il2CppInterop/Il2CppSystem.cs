@@ -86,6 +86,27 @@ namespace Il2CppSystem
         }
     }
 
+    public class Func<TResult> : Object
+    {
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Func<T, TResult> : Object
+    {
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Action<T> : Object
+    {
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public sealed class Func<T1, T2, TResult> : Object
     {
         public Func(IntPtr pointer) : base(pointer)
@@ -109,6 +130,20 @@ namespace Il2CppSystem.Collections.Generic
     public class IEnumerator<T> : Object
     {
         public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Dictionary<TKey, TValue> : Object
+    {
+        public Dictionary(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class KeyValuePair<TKey, TValue> : ValueType
+    {
+        public KeyValuePair(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -147,6 +182,26 @@ namespace Il2CppSystem.Xml
     public class XmlWriter : Object
     {
         public XmlWriter(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Xml.Linq
+{
+    public class XElement : Object
+    {
+        public XElement(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Xml.Schema
+{
+    public class XmlSchema : Object
+    {
+        public XmlSchema(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -23,7 +23,7 @@ namespace Il2CppSystem
 {
     public class IObservable<T> : Object
     {
-        private readonly List<Action<T>> observers = new();
+        private readonly List<System.Action<T>> observers = new();
 
         public IObservable(IntPtr pointer) : base(pointer)
         {
@@ -33,7 +33,7 @@ namespace Il2CppSystem
         {
         }
 
-        public IDisposable Subscribe(Action<T> onNext)
+        public IDisposable Subscribe(System.Action<T> onNext)
         {
             observers.Add(onNext);
             return new IDisposable(() => observers.Remove(onNext));
@@ -41,8 +41,15 @@ namespace Il2CppSystem
 
         public void OnNext(T value)
         {
-            foreach (Action<T> observer in observers.ToArray())
+            foreach (System.Action<T> observer in observers.ToArray())
                 observer(value);
+        }
+    }
+
+    public class IObserver<T> : Object
+    {
+        public IObserver(IntPtr pointer) : base(pointer)
+        {
         }
     }
 
@@ -72,6 +79,20 @@ namespace UniRx
     public class BoolReactiveProperty : Il2CppSystem.Object
     {
         public BoolReactiveProperty(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Unit : Il2CppSystem.ValueType
+    {
+        public Unit(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class AsyncSubject<T> : Il2CppSystem.Object
+    {
+        public AsyncSubject(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -134,4 +134,15 @@ namespace UnityEngine
         {
         }
     }
+
+    public class ScriptableObject : Object
+    {
+        public ScriptableObject(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public ScriptableObject()
+        {
+        }
+    }
 }
