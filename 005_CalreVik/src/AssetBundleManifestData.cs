@@ -42,7 +42,7 @@ public class AssetBundleManifestData : AssetBundleData
 		void** args = null;
 		// No arguments, so a null argument array is passed. The NotNull conversion throws before
 		// the call if this wrapper has no native object.
-		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// Turns a captured native exception into a managed throw, so a failing native constructor
 		// surfaces here rather than leaving a half-built object unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -65,7 +65,7 @@ public class AssetBundleManifestData : AssetBundleData
 		// native method accepts only native references.
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(bundle);
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(asset);
-		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -85,7 +85,7 @@ public class AssetBundleManifestData : AssetBundleData
 		// The manifest goes in slot 2; swapping slots would pass the names to the wrong native
 		// parameters without any error.
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(manifest);
-		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -171,7 +171,7 @@ public class AssetBundleManifestData : AssetBundleData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_get_Manifest_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_get_Manifest_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a native string pointer, which is converted into a managed
 			// string.
@@ -187,7 +187,7 @@ public class AssetBundleManifestData : AssetBundleData
 			// The value is converted to a native string before it is placed in the single argument
 			// slot.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_set_Manifest_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_set_Manifest_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -204,7 +204,7 @@ public class AssetBundleManifestData : AssetBundleData
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native invoke returns value-type results boxed; unboxing yields a pointer to the raw
 			// bool, which is then read.
@@ -227,7 +227,7 @@ public class AssetBundleManifestData : AssetBundleData
 		args[1] = IL2CPP.ManagedStringToIl2Cpp(asset);
 		// Argument order is bundle, asset, manifest, matching the three-string constructor.
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(manifest);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_Check_Public_Boolean_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_Check_Public_Boolean_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -247,7 +247,7 @@ public class AssetBundleManifestData : AssetBundleData
 			void** args = null;
 			// il2cpp_object_get_virtual_method picks the implementation from the object's runtime
 			// class, so a native subclass override is the one invoked.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.NativeMethodInfoPtr_get_LoadedBundle_Public_Virtual_get_LoadedAssetBundle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.NativeMethodInfoPtr_get_LoadedBundle_Public_Virtual_get_LoadedAssetBundle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native getter returned null; otherwise the pool supplies a
 			// wrapper for that native object.
@@ -268,7 +268,7 @@ public class AssetBundleManifestData : AssetBundleData
 		// Uses the conversion that accepts null, so a null type passes a zero pointer instead of
 		// throwing here.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(type);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.NativeMethodInfoPtr_LoadBundle_Public_Virtual_AssetBundleLoadAssetOperation_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.NativeMethodInfoPtr_LoadBundle_Public_Virtual_AssetBundleLoadAssetOperation_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Null native result maps to null; any other pointer is wrapped as an operation object.
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetBundleLoadAssetOperation>(intPtr);
@@ -287,7 +287,7 @@ public class AssetBundleManifestData : AssetBundleData
 		void** args = null;
 		// The holder's static Pointer is computed on first use for each T, so the first call for a
 		// new type pays the reflection cost and later calls reuse it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadBundle_Public_Virtual_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadBundle_Public_Virtual_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetBundleLoadAssetOperation>(intPtr);
 	}
@@ -303,7 +303,7 @@ public class AssetBundleManifestData : AssetBundleData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadBundleAsync_Public_Virtual_UniTask_1_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadBundleAsync_Public_Virtual_UniTask_1_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned pointer is wrapped as a task value directly, with no zero check, unlike the
 		// reference-returning loads.
@@ -321,7 +321,7 @@ public class AssetBundleManifestData : AssetBundleData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadAllBundle_Public_Virtual_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadAllBundle_Public_Virtual_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetBundleLoadAssetOperation>(intPtr);
 	}
@@ -337,7 +337,7 @@ public class AssetBundleManifestData : AssetBundleData
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		void** args = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadAllBundleAsync_Public_Virtual_UniTask_1_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AssetBundleManifestData.MethodInfoStoreGeneric_LoadAllBundleAsync_Public_Virtual_UniTask_1_AssetBundleLoadAssetOperation_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new UniTask<AssetBundleLoadAssetOperation>(intPtr);
 	}
@@ -505,7 +505,7 @@ public class AssetBundleManifestData : AssetBundleData
 			// Native methods of a value type expect a pointer to the raw value, so the boxed
 			// object is unboxed first; passing the box itself would point at the object header
 			// instead of the fields.
-			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -522,7 +522,7 @@ public class AssetBundleManifestData : AssetBundleData
 			IntPtr* args = stackalloc IntPtr[1];
 			// Null-tolerant conversion, so a null state machine passes a zero pointer.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -645,7 +645,7 @@ public class AssetBundleManifestData : AssetBundleData
 			IntPtr exception = IntPtr.Zero;
 			void** args = null;
 			// Unboxed target pointer, since the native method belongs to a value type.
-			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -662,7 +662,7 @@ public class AssetBundleManifestData : AssetBundleData
 			IntPtr* args = stackalloc IntPtr[1];
 			// A null state machine becomes a zero pointer instead of throwing.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -1,10 +1,14 @@
 /*
  * Stand-in for Cysharp's UniTask: UniTask<T> wraps a .NET task, so an async method returning it
- * runs and awaits like one, and RunOnThreadPool runs its work on a thread-pool thread.
+ * runs and awaits like one, and RunOnThreadPool runs its work on a thread-pool thread. A UniTask,
+ * its awaiter and its builder are also native objects of the runtime stand-in, so a UniTask made
+ * with a task and one reached through its pointer await the same task.
  */
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
+using Cysharp.Threading.Tasks.CompilerServices;
 
 namespace Cysharp.Threading.Tasks
 {
@@ -14,19 +18,35 @@ namespace Cysharp.Threading.Tasks
     }
 
     [AsyncMethodBuilder(typeof(AsyncUniTaskMethodBuilder<>))]
-    public class UniTask<T>
+    public class UniTask<T> : Il2CppSystem.ValueType
     {
+        private static readonly Dictionary<IntPtr, Task<T>> Tasks = new();
         private readonly Task<T> task;
 
-        public UniTask(Task<T> task) => this.task = task;
+        public UniTask(Task<T> task)
+        {
+            this.task = task;
+            lock (Tasks)
+                Tasks[Pointer] = task;
+        }
+
+        public UniTask(IntPtr pointer) : base(pointer)
+        {
+            lock (Tasks)
+                Tasks.TryGetValue(pointer, out task);
+        }
 
         public Awaiter GetAwaiter() => new(task.GetAwaiter());
 
-        public class Awaiter : ICriticalNotifyCompletion
+        public class Awaiter : Il2CppSystem.ValueType, ICriticalNotifyCompletion
         {
             private readonly TaskAwaiter<T> awaiter;
 
             public Awaiter(TaskAwaiter<T> awaiter) => this.awaiter = awaiter;
+
+            public Awaiter(IntPtr pointer) : base(pointer)
+            {
+            }
 
             public bool IsCompleted => awaiter.IsCompleted;
 
@@ -37,10 +57,21 @@ namespace Cysharp.Threading.Tasks
             public void UnsafeOnCompleted(Action continuation) => awaiter.UnsafeOnCompleted(continuation);
         }
     }
+}
 
-    public class AsyncUniTaskMethodBuilder<T>
+namespace Cysharp.Threading.Tasks.CompilerServices
+{
+    public class AsyncUniTaskMethodBuilder<T> : Il2CppSystem.ValueType
     {
         private AsyncTaskMethodBuilder<T> builder = AsyncTaskMethodBuilder<T>.Create();
+
+        public AsyncUniTaskMethodBuilder()
+        {
+        }
+
+        public AsyncUniTaskMethodBuilder(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public static AsyncUniTaskMethodBuilder<T> Create() => new();
 

@@ -123,6 +123,27 @@ namespace Il2CppSystem.Collections
         {
         }
     }
+
+    public class ICollection : Object
+    {
+        public ICollection(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IDictionaryEnumerator : Object
+    {
+        public IDictionaryEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class DictionaryEntry : ValueType
+    {
+        public DictionaryEntry(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
 
 namespace Il2CppSystem.Collections.Generic
@@ -130,6 +151,20 @@ namespace Il2CppSystem.Collections.Generic
     public class IEnumerator<T> : Object
     {
         public IEnumerator(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class ICollection<T> : Object
+    {
+        public ICollection(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IEnumerable<T> : Object
+    {
+        public IEnumerable(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -144,6 +179,16 @@ namespace Il2CppSystem.Collections.Generic
     public class KeyValuePair<TKey, TValue> : ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Runtime.CompilerServices
+{
+    public class IAsyncStateMachine : Object
+    {
+        public IAsyncStateMachine(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -127,7 +127,7 @@ namespace CalreVik.Collections.Generic.Optimized
         /// Maps a native object pointer to its managed wrapper. A zero pointer becomes default,
         /// which is null for the reference types requested here, and never reaches the object pool.
         /// </summary>
-        private static TResult ToManaged<TResult>(nint pointer)
+        private static TResult ToManaged<TResult>(nint pointer) where TResult : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         {
             return pointer == 0 ? default : Il2CppObjectPool.Get<TResult>(pointer);
         }

@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace CalreVik.Collections.Generic.Optimized {
-    [Serializable]
     public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     {
         /// <summary>

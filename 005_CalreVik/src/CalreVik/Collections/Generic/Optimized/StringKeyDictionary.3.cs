@@ -16,7 +16,6 @@ using Il2CppSystem.Collections.Generic;
 
 namespace CalreVik.Collections.Generic.Optimized
 {
-    [Serializable]
     public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     {
         /// <summary>
