@@ -4,7 +4,9 @@
  * and keeps its pointer.
  */
 using System;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 
@@ -42,5 +44,19 @@ public abstract class DeepCopyHelper : Il2CppSystem.Object
 
 	public DeepCopyHelper(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	/// <summary>
+	/// Runs the native DeepCopy made concrete for T: a value is passed by address, an object by its
+	/// native pointer, and the returned copy is converted back to T.
+	/// </summary>
+	public static unsafe T DeepCopy<T>(T target)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref target) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)target);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DeepCopy_Public_Static_T_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 }

@@ -14,6 +14,13 @@ public static class DeepCopyUtils
 {
 	private static readonly IntPtr NativeMethodInfoPtr_DeepCopy_Public_Static_Object_Object_0;
 
+	static DeepCopyUtils()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("IL.dll", "CalreVik.DeepCopy", "DeepCopyUtils");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_DeepCopy_Public_Static_Object_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "DeepCopy", "System.Object", "System.Object");
+	}
+
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 505377, RefRangeEnd = 505380, XrefRangeStart = 505366, XrefRangeEnd = 505377, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Il2CppSystem.Object DeepCopy(this Il2CppSystem.Object target)

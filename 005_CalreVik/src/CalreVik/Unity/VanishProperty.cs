@@ -206,12 +206,12 @@ namespace CalreVik.Unity
         /// native box, and RangeValue wraps that box, so changing the result does not change the
         /// asset's field.
         /// </summary>
-        public unsafe global::CalreVik.Unity.RangeValue<float> _distanceInDither
+        public unsafe global::CalreVik.RangeValue<float> _distanceInDither
         {
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VanishProperty.NativeFieldInfoPtr__distanceInDither);
-                return new global::CalreVik.Unity.RangeValue<float>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::CalreVik.Unity.RangeValue<float>>.NativeClassPtr, intPtr));
+                return new global::CalreVik.RangeValue<float>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::CalreVik.RangeValue<float>>.NativeClassPtr, intPtr));
             }
         }
 
