@@ -3,8 +3,10 @@
  * the handlers set here with IL2CPP.SetMethodBody.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml;
+using CalreVik.Collections.Generic.Optimized;
 using CalreVik.Elements.Xml;
 using CalreVik.Unity.Audio;
 using Cinemachine;
@@ -71,6 +73,30 @@ unsafe
     AudioClip clip = ExternalAudioClip.Load(wave);
     Console.WriteLine($"clip {Path.GetFileName(clip.name)}: {clip.samples} samples, {clip.channels} channels, {clip.frequency} Hz");
     Directory.Delete(folder, true);
+
+    // CalreVik: a string-key dictionary; its native add and lookup are played by a managed map.
+    var entries = new Dictionary<string, int>();
+    IntPtr dictionaryClass = Il2CppClassPointerStore<StringKeyDictionary<int>>.NativeClassPtr;
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(dictionaryClass, 100667614), (instance, args) =>
+    {
+        entries.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]), *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)args[1]));
+        return IntPtr.Zero;
+    });
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(dictionaryClass, 100667566), (instance, args) =>
+    {
+        long* slot = stackalloc long[32];
+        *(int*)slot = entries[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])];
+        return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)slot);
+    });
+    var dictionary = new StringKeyDictionary<int>(IL2CPP.il2cpp_object_new(dictionaryClass));
+    long* valueSlot = stackalloc long[32];
+    foreach (var (key, value) in new[] { ("hp", 100), ("sp", 50) })
+    {
+        *(int*)valueSlot = value;
+        dictionary.System_Collections_IDictionary_Add(new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(key)),
+            new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)valueSlot)));
+    }
+    Console.WriteLine($"dictionary hp = {dictionary["hp"]}, sp = {dictionary["sp"]}");
 }
 
 // A settings section that keeps one value under its own element.
