@@ -113,6 +113,27 @@ namespace Il2CppSystem
         {
         }
     }
+
+    public sealed class Comparison<T> : Object
+    {
+        public Comparison(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class DateTime : ValueType
+    {
+        public DateTime(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Nullable<T> : ValueType
+    {
+        public Nullable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
 }
 
 namespace Il2CppSystem.Collections
@@ -179,6 +200,23 @@ namespace Il2CppSystem.Collections.Generic
     public class KeyValuePair<TKey, TValue> : ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class List<T> : Object
+    {
+        public List(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Threading
+{
+    public sealed class CancellationToken : ValueType
+    {
+        public CancellationToken(IntPtr pointer) : base(pointer)
         {
         }
     }
