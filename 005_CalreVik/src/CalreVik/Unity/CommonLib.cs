@@ -130,6 +130,56 @@ namespace CalreVik.Unity
 		}
 
 		/// <summary>
+		/// Runs the native LoadAsset made concrete for T and wraps the loaded asset, or returns null
+		/// when the native side returns none.
+		/// </summary>
+		public unsafe static T LoadAsset<T>(string assetBundleName, string assetName, bool clone, string manifestName) where T : UnityEngine.Object
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[4];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(ptr + 2) = (IntPtr)(&clone);
+			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAsset_Public_Static_T_String_String_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+		}
+
+		/// <summary>
+		/// Runs the native LoadAssetAsync made concrete for T; the token is passed as its unboxed value
+		/// and the returned UniTask is wrapped as is.
+		/// </summary>
+		public unsafe static Cysharp.Threading.Tasks.UniTask<T> LoadAssetAsync<T>(string assetBundleName, string assetName, bool clone, string manifestName, Il2CppSystem.Threading.CancellationToken cancellationToken) where T : UnityEngine.Object
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[5];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(ptr + 2) = (IntPtr)(&clone);
+			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
+			*(ptr + 4) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_UniTask_1_T_String_String_Boolean_String_CancellationToken_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return new Cysharp.Threading.Tasks.UniTask<T>(intPtr2);
+		}
+
+		/// <summary>
+		/// Runs the native LoadLatestAsset made concrete for T and wraps the loaded asset.
+		/// </summary>
+		public unsafe static T LoadLatestAsset<T>(string assetBundleName, string assetName, bool clone) where T : UnityEngine.Object
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(ptr + 2) = (IntPtr)(&clone);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadLatestAsset_Public_Static_T_String_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+		}
+
+		/// <summary>
 		/// Handles set once by the static constructor and read-only afterwards. The three
 		/// LoadAsset-family handles refer to open generic methods. The generic stores at the end of
 		/// the class close them over a type argument before they can be invoked.
