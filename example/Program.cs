@@ -5,12 +5,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using CalreVik.Collections.Generic.Optimized;
 using CalreVik.Elements.Xml;
+using CalreVik.Unity;
 using CalreVik.Unity.Audio;
 using Cinemachine;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using RensaRia;
 using UniRx.Diagnostics;
@@ -72,6 +75,29 @@ unsafe
     }
     AudioClip clip = ExternalAudioClip.Load(wave);
     Console.WriteLine($"clip {Path.GetFileName(clip.name)}: {clip.samples} samples, {clip.channels} channels, {clip.frequency} Hz");
+
+    // CalreVik: the folder is listed through FolderAssist; the native listing takes each file a
+    // pattern matches and makes it a FileInfo that keeps its name.
+    IntPtr folderClass = Il2CppClassPointerStore<FolderAssist>.NativeClassPtr;
+    IntPtr fileClass = Il2CppClassPointerStore<FolderAssist.FileInfo>.NativeClassPtr;
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(folderClass, 100665360), (instance, args) =>
+    {
+        string listed = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+        var files = Il2CppObjectPool.Get<Il2CppStringArray>((IntPtr)args[1]).ToArray()
+            .SelectMany(pattern => Directory.GetFiles(listed, pattern))
+            .Select(path => new FolderAssist.FileInfo(path, Path.GetFileName(path),
+                new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr))));
+        return new Il2CppReferenceArray<FolderAssist.FileInfo>(files.ToArray()).Pointer;
+    });
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(fileClass, 100665374), (instance, args) =>
+    {
+        Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance)._fileName = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]);
+        return IntPtr.Zero;
+    });
+    IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(fileClass, 100665371), (instance, args) =>
+        IL2CPP.ManagedStringToIl2Cpp(Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance)._fileName));
+    foreach (FolderAssist.FileInfo file in FolderAssist.CreateFolderInfoExToArray(folder, "*.xml", "*.wav"))
+        Console.WriteLine($"folder file {file.FileName}");
     Directory.Delete(folder, true);
 
     // CalreVik: a string-key dictionary; its native add and lookup are played by a managed map.
