@@ -100,9 +100,30 @@ namespace Il2CppSystem
         }
     }
 
+
+    public class Action : Object
+    {
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
     public class Action<T> : Object
     {
         public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class Action<T1, T2> : Object
+    {
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Predicate<T> : Object
+    {
+        public Predicate(IntPtr pointer) : base(pointer)
         {
         }
     }
@@ -186,6 +207,13 @@ namespace Il2CppSystem.Collections.Generic
     public class IEnumerable<T> : Object
     {
         public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class IReadOnlyDictionary<TKey, TValue> : Object
+    {
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer)
         {
         }
     }

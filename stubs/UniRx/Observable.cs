@@ -55,13 +55,13 @@ namespace Il2CppSystem
 
     public class IDisposable : Object
     {
-        private readonly Action dispose;
+        private readonly System.Action dispose;
 
         public IDisposable(IntPtr pointer) : base(pointer)
         {
         }
 
-        public IDisposable(Action dispose) => this.dispose = dispose;
+        public IDisposable(System.Action dispose) => this.dispose = dispose;
 
         public void Dispose() => dispose?.Invoke();
     }
