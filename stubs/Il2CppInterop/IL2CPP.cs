@@ -1,8 +1,8 @@
 /*
  * Stand-in for the Il2CppInterop runtime: a small managed "IL2CPP". Classes, fields and methods are
  * registered on first lookup; objects are zeroed blocks of unmanaged memory with a class pointer at
- * offset 0 and field slots that never overlap; il2cpp_runtime_invoke calls the body a host set for a
- * method, else returns zero.
+ * offset 0 and field slots that never overlap, except a value type's, which lie packed in one slot;
+ * il2cpp_runtime_invoke calls the body a host set for a method, else returns zero.
  */
 using System;
 using System.Collections.Generic;
@@ -19,6 +19,7 @@ namespace Il2CppInterop.Runtime
     {
         private const int HeaderSize = 16;
         private const int SlotSize = 256;
+        private const int ValueFieldSize = 16;
         private const int ObjectSize = 1 << 20;
         internal const int ArrayLengthOffset = 24;
         internal const int ArrayDataOffset = 32;
@@ -29,12 +30,14 @@ namespace Il2CppInterop.Runtime
             public IntPtr Type;
             public readonly Dictionary<string, IntPtr> Fields = new();
             public readonly Dictionary<string, IntPtr> Methods = new();
+            public bool IsValueType;
         }
 
         private static readonly object Gate = new();
         private static readonly Dictionary<string, IntPtr> ClassesByName = new();
         private static readonly Dictionary<IntPtr, ClassInfo> Classes = new();
         private static readonly Dictionary<IntPtr, int> FieldOffsets = new();
+        private static readonly Dictionary<IntPtr, (ClassInfo Owner, int Index)> FieldOwners = new();
         private static readonly Dictionary<IntPtr, NativeBody> Methods = new();
         private static readonly Dictionary<IntPtr, string> Strings = new();
         private static readonly Dictionary<IntPtr, IntPtr> TypeClasses = new();
@@ -111,10 +114,8 @@ namespace Il2CppInterop.Runtime
                 {
                     field = NewHandle();
                     info.Fields[fieldName] = field;
-                    FieldOffsets[field] = nextOffset;
-                    nextOffset += SlotSize;
-                    if (nextOffset > ObjectSize)
-                        throw new InvalidOperationException("No room left for field " + fieldName);
+                    FieldOffsets[field] = -1;
+                    FieldOwners[field] = (info, info.Fields.Count - 1);
                 }
                 return field;
             }
@@ -123,7 +124,16 @@ namespace Il2CppInterop.Runtime
         public static uint il2cpp_field_get_offset(IntPtr field)
         {
             lock (Gate)
+            {
+                if (FieldOffsets[field] < 0)
+                {
+                    var (owner, index) = FieldOwners[field];
+                    FieldOffsets[field] = owner.IsValueType ? HeaderSize + index * ValueFieldSize : nextOffset;
+                    if (!owner.IsValueType && (nextOffset += SlotSize) > ObjectSize)
+                        throw new InvalidOperationException("No room left for another field");
+                }
                 return (uint)FieldOffsets[field];
+            }
         }
 
         /// <summary>Copies the value last stored in a static field (nothing, so the caller's default, if none was).</summary>
@@ -145,11 +155,23 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
 
-        /// <summary>A boxed value lies after the object header; a value type takes at most one field slot.</summary>
+        /// <summary>
+        /// A boxed value lies after the object header; a value type takes at most one field slot, its
+        /// own fields one after another, 16 bytes each, in the order they were looked up.
+        /// </summary>
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + HeaderSize;
+
+        /// <summary>Marks an object's class as a value type, so its fields lie packed after the header.</summary>
+        internal static void MarkValueType(IntPtr obj)
+        {
+            lock (Gate)
+                Class(*(IntPtr*)obj).IsValueType = true;
+        }
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {
+            lock (Gate)
+                Class(klass).IsValueType = true;
             IntPtr obj = il2cpp_object_new(klass);
             Buffer.MemoryCopy((void*)data, (void*)il2cpp_object_unbox(obj), SlotSize, SlotSize);
             return obj;

@@ -56,13 +56,9 @@ namespace Il2CppSystem
 
     public class ValueType : Object
     {
-        public ValueType(IntPtr pointer) : base(pointer)
-        {
-        }
+        public ValueType(IntPtr pointer) : base(pointer) => IL2CPP.MarkValueType(pointer);
 
-        public ValueType()
-        {
-        }
+        public ValueType() => IL2CPP.MarkValueType(Pointer);
     }
 
     public sealed class ValueTuple<T1, T2> : ValueType
