@@ -170,9 +170,8 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {
-            lock (Gate)
-                Class(klass).IsValueType = true;
             IntPtr obj = il2cpp_object_new(klass);
+            MarkValueType(obj);
             Buffer.MemoryCopy((void*)data, (void*)il2cpp_object_unbox(obj), SlotSize, SlotSize);
             return obj;
         }
