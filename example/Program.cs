@@ -109,20 +109,19 @@ unsafe
         return IntPtr.Zero;
     });
     IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(dictionaryClass, 100667566), (instance, args) =>
+        BoxInt(entries[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])]));
+    var dictionary = new StringKeyDictionary<int>(IL2CPP.il2cpp_object_new(dictionaryClass));
+    foreach (var (key, value) in new[] { ("hp", 100), ("sp", 50) })
+        dictionary.System_Collections_IDictionary_Add(new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(key)), new Il2CppSystem.Object(BoxInt(value)));
+    Console.WriteLine($"dictionary hp = {dictionary["hp"]}, sp = {dictionary["sp"]}");
+
+    // A native boxed int; the runtime stand-in copies a whole field slot, so the value sits in one.
+    static IntPtr BoxInt(int value)
     {
         long* slot = stackalloc long[32];
-        *(int*)slot = entries[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])];
+        *(int*)slot = value;
         return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)slot);
-    });
-    var dictionary = new StringKeyDictionary<int>(IL2CPP.il2cpp_object_new(dictionaryClass));
-    long* valueSlot = stackalloc long[32];
-    foreach (var (key, value) in new[] { ("hp", 100), ("sp", 50) })
-    {
-        *(int*)valueSlot = value;
-        dictionary.System_Collections_IDictionary_Add(new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp(key)),
-            new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)valueSlot)));
     }
-    Console.WriteLine($"dictionary hp = {dictionary["hp"]}, sp = {dictionary["sp"]}");
 }
 
 // A settings section that keeps one value under its own element.
