@@ -96,13 +96,13 @@ namespace Il2CppSystem
         }
     }
 
-
     public class Action : Object
     {
         public Action(IntPtr pointer) : base(pointer)
         {
         }
     }
+
     public class Action<T> : Object
     {
         public Action(IntPtr pointer) : base(pointer)
