@@ -76,6 +76,7 @@ public class ProxyTests
         IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(utilsClass, false, "DeepCopy", "System.Object", "System.Object"),
             (instance, args) => args[0] == null ? IntPtr.Zero : Native.Box(Native.Unbox<int>((IntPtr)args[0])));
         Native.GenericBody<int>(Il2CppClassPointerStore<DeepCopyHelper>.NativeClassPtr, 100664742, (instance, args) => Native.Box(*(int*)args[0]));
+        Native.GenericBody<string>(Il2CppClassPointerStore<DeepCopyHelper>.NativeClassPtr, 100664742, (instance, args) => IL2CPP.ManagedStringToIl2Cpp(Native.String(args[0])));
 
         var original = new Il2CppSystem.Object(Native.Box(42));
         Il2CppSystem.Object copy = original.DeepCopy();
@@ -84,6 +85,7 @@ public class ProxyTests
         Assert.Equal(42, Native.Unbox<int>(copy.Pointer));
         Assert.Null(DeepCopyUtils.DeepCopy(null));
         Assert.Equal(7, DeepCopyHelper.DeepCopy(7));
+        Assert.Equal("text", DeepCopyHelper.DeepCopy("text"));
     }
 
     [Fact]

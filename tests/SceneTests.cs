@@ -98,7 +98,7 @@ public class SceneTests
     }
 
     [Fact]
-    public unsafe void FolderAssistListsTheFilesItsPatternsMatchAndSortsThemByName()
+    public unsafe void FolderAssistListsTheFilesItsPatternsMatchAndSortsThemByNameAndDate()
     {
         // The game's listing: every file of the folder that one of the patterns matches (all files
         // when there is none), each made into a FileInfo by its own lambda; the name order compares
@@ -114,27 +114,41 @@ public class SceneTests
             var paths = (patterns.Length == 0 ? new[] { "*" } : patterns).SelectMany(pattern => Directory.GetFiles(folder, pattern)).Distinct();
             return new Il2CppReferenceArray<FolderAssist.FileInfo>(paths.Select(lambdas._CreateFolderInfoExToArray_b__5_1).ToArray()).Pointer;
         });
-        Native.Body(lambdasClass, 100665385, (instance, args) => new FolderAssist.FileInfo(Native.String(args[0]), Path.GetFileName(Native.String(args[0])),
-            new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr))).Pointer);
+        // Each file's time is its last write, passed as a Nullable<DateTime> (a flag, then the date).
+        Native.Body(lambdasClass, 100665385, (instance, args) =>
+        {
+            var time = new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
+            *(bool*)IL2CPP.il2cpp_object_unbox(time.Pointer) = true;
+            *(Il2CppSystem.DateTime*)(IL2CPP.il2cpp_object_unbox(time.Pointer) + 8) = new Il2CppSystem.DateTime { Ticks = File.GetLastWriteTimeUtc(Native.String(args[0])).Ticks };
+            return new FolderAssist.FileInfo(Native.String(args[0]), Path.GetFileName(Native.String(args[0])), time).Pointer;
+        });
         Native.Body(fileClass, 100665374, (instance, args) =>
         {
             var file = Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance);
             (file._fullPath, file._fileName) = (Native.String(args[0]), Native.String(args[1]));
+            if (*(bool*)args[2])
+                file._Time_k__BackingField = *(Il2CppSystem.DateTime*)((byte*)args[2] + 8);
             return IntPtr.Zero;
         });
         Native.Body(fileClass, 100665371, (instance, args) => IL2CPP.ManagedStringToIl2Cpp(Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance)._fileName));
-        NativeBody byName(int sign) => (instance, args) => Native.Box(sign * string.CompareOrdinal(
-            Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[0]).FileName, Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[1]).FileName));
-        Native.Body(lambdasClass, 100665388, byName(1));
-        Native.Body(lambdasClass, 100665389, byName(-1));
+        Native.Body(fileClass, 100665372, (instance, args) => Native.Box(Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance)._Time_k__BackingField));
+        NativeBody by(Func<FolderAssist.FileInfo, FolderAssist.FileInfo, int> compare, int sign) => (instance, args) => Native.Box(sign * compare(
+            Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[0]), Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[1])));
+        Native.Body(lambdasClass, 100665388, by((a, b) => string.CompareOrdinal(a.FileName, b.FileName), 1));
+        Native.Body(lambdasClass, 100665389, by((a, b) => string.CompareOrdinal(a.FileName, b.FileName), -1));
+        Native.Body(lambdasClass, 100665390, by((a, b) => a.Time.Ticks.CompareTo(b.Time.Ticks), 1));
 
         string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         Directory.CreateDirectory(folder);
         try
         {
             Assert.Empty(FolderAssist.CreateFolderInfoExToArray(folder));
+            var written = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             foreach (string name in new[] { "b.png", "c.txt", "a.png" })
+            {
                 File.WriteAllText(Path.Combine(folder, name), name);
+                File.SetLastWriteTimeUtc(Path.Combine(folder, name), written = written.AddDays(1));
+            }
 
             var images = FolderAssist.CreateFolderInfoExToArray(folder, "*.png").ToArray();
             Array.Sort(images, lambdas._SortName_b__12_1);
@@ -143,6 +157,9 @@ public class SceneTests
 
             Assert.Equal(new[] { "b.png", "a.png" }, images.Select(file => file.FileName));
             Assert.Equal(new[] { "a.png", "b.png", "c.txt" }, all.Select(file => file.FileName));
+            Assert.Equal(new DateTime(2026, 1, 4).Ticks, all[0].Time.Ticks);
+            Array.Sort(all, lambdas._SortDate_b__13_0);
+            Assert.Equal(new[] { "b.png", "c.txt", "a.png" }, all.Select(file => file.FileName));
         }
         finally
         {

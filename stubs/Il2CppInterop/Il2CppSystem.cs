@@ -138,11 +138,10 @@ namespace Il2CppSystem
         }
     }
 
-    public sealed class DateTime : ValueType
+    /// <summary>A blittable date, as native code lays it out and copies it: its ticks.</summary>
+    public struct DateTime
     {
-        public DateTime(IntPtr pointer) : base(pointer)
-        {
-        }
+        public long Ticks;
     }
 
     public sealed class Nullable<T> : ValueType

@@ -48,12 +48,13 @@ public abstract class DeepCopyHelper : Il2CppSystem.Object
 
 	/// <summary>
 	/// Runs the native DeepCopy made concrete for T: a value is passed by address, an object by its
-	/// native pointer, and the returned copy is converted back to T.
+	/// native pointer (a string as a native string), and the returned copy is converted back to T.
 	/// </summary>
 	public static unsafe T DeepCopy<T>(T target)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref target) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)target);
+		args[0] = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref target)
+			: target is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)target);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DeepCopy_Public_Static_T_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
