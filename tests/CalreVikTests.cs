@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using CalreVik.Config;
 using CalreVik.Elements.Xml;
 using CalreVik.URP;
 using CalreVik.URP.PostProcessing;
@@ -61,6 +62,44 @@ public class CalreVikTests
             var reread = new Settings(path, new ValueSection("Sound", null), new ValueSection("Graphic", null));
             reread.Read();
             Assert.Equal(new[] { "20", "High" }, Array.ConvertAll(reread.Datas, d => ((ValueSection)d).Value));
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    [Fact]
+    public unsafe void NativeSectionWritesAndReadsTheSettingsFileThroughItsNativeBodies()
+    {
+        // The game's debug section: Write puts FPS under its own element, Read takes it back.
+        IntPtr baseClass = Il2CppClassPointerStore<BaseSystem>.NativeClassPtr;
+        DebugSystem Section(IntPtr instance) => Il2CppObjectPool.Get<DebugSystem>(instance);
+        Native.Body(baseClass, 100664669, (instance, args) =>
+        {
+            Il2CppObjectPool.Get<Il2CppSystem.Xml.XmlWriter>((IntPtr)args[0]).Writer.WriteElementString("Debug", Section(instance).FPS.ToString());
+            return IntPtr.Zero;
+        });
+        Native.Body(baseClass, 100664668, (instance, args) =>
+        {
+            var xml = Il2CppObjectPool.Get<Il2CppSystem.Xml.XmlDocument>((IntPtr)args[1]).Document;
+            Section(instance).FPS = bool.Parse(xml.SelectSingleNode($"/{Native.String(args[0])}/Debug").InnerText);
+            return IntPtr.Zero;
+        });
+
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+        try
+        {
+            var debug = new DebugSystem("Debug") { FPS = true };
+            var settings = new Settings(path, new ValueSection("Sound", "80"), debug);
+            settings.Write();
+            var saved = new XmlDocument();
+            saved.Load(path);
+            Assert.Equal(("80", "True"), (saved.SelectSingleNode("/Setting/Sound/Value").InnerText, saved.SelectSingleNode("/Setting/Debug").InnerText));
+
+            debug.FPS = false;
+            settings.Read();
+            Assert.True(debug.FPS);
         }
         finally
         {

@@ -278,18 +278,28 @@ namespace Il2CppSystem.Reflection
 
 namespace Il2CppSystem.Xml
 {
+    /// <summary>A native document object that keeps the System.Xml document it stands for.</summary>
     public class XmlDocument : Object
     {
         public XmlDocument(IntPtr pointer) : base(pointer)
         {
         }
+
+        public XmlDocument(System.Xml.XmlDocument document) => Document = document;
+
+        public System.Xml.XmlDocument Document { get; }
     }
 
+    /// <summary>A native writer object that keeps the System.Xml writer it stands for.</summary>
     public class XmlWriter : Object
     {
         public XmlWriter(IntPtr pointer) : base(pointer)
         {
         }
+
+        public XmlWriter(System.Xml.XmlWriter writer) => Writer = writer;
+
+        public System.Xml.XmlWriter Writer { get; }
     }
 }
 

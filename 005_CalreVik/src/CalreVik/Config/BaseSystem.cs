@@ -104,6 +104,12 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   /// <summary>
+  /// Control's Read and Write for this section: the document and the writer go on to the native
+  /// Read and Write as the native objects that stand for them.
+  /// </summary>
+  public override void Read(string rootName, System.Xml.XmlDocument xml) => Read(rootName, new XmlDocument(xml));
+  public override void Write(System.Xml.XmlWriter writer) => Write(new XmlWriter(writer));
+  /// <summary>
   /// Static, so the invoke passes a zero instance pointer; the result is wrapped as a plain object
   /// and the caller must cast it to the type it asked for, with a zero result returned as null.
   /// </summary>
