@@ -2,6 +2,10 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
+// The native bodies are process-wide, as the game's are, and some tests set the same method's body:
+// the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 // Helpers for playing the game's native bodies in tests.
 static unsafe class Native
 {
