@@ -102,7 +102,7 @@ public class SceneTests
     {
         // The game's listing: every file of the folder that one of the patterns matches (all files
         // when there is none), each made into a FileInfo by its own lambda; the name order compares
-        // file names, the second lambda in reverse.
+        // file names, the second lambda in reverse, and the date order their times.
         IntPtr folderClass = Il2CppClassPointerStore<FolderAssist>.NativeClassPtr;
         IntPtr fileClass = Il2CppClassPointerStore<FolderAssist.FileInfo>.NativeClassPtr;
         IntPtr lambdasClass = Il2CppClassPointerStore<FolderAssist.__c>.NativeClassPtr;
@@ -117,10 +117,12 @@ public class SceneTests
         // Each file's time is its last write, passed as a Nullable<DateTime> (a flag, then the date).
         Native.Body(lambdasClass, 100665385, (instance, args) =>
         {
+            string path = Native.String(args[0]);
             var time = new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
-            *(bool*)IL2CPP.il2cpp_object_unbox(time.Pointer) = true;
-            *(Il2CppSystem.DateTime*)(IL2CPP.il2cpp_object_unbox(time.Pointer) + 8) = new Il2CppSystem.DateTime { Ticks = File.GetLastWriteTimeUtc(Native.String(args[0])).Ticks };
-            return new FolderAssist.FileInfo(Native.String(args[0]), Path.GetFileName(Native.String(args[0])), time).Pointer;
+            IntPtr value = IL2CPP.il2cpp_object_unbox(time.Pointer);
+            *(bool*)value = true;
+            *(Il2CppSystem.DateTime*)(value + 8) = new Il2CppSystem.DateTime { Ticks = File.GetLastWriteTimeUtc(path).Ticks };
+            return new FolderAssist.FileInfo(path, Path.GetFileName(path), time).Pointer;
         });
         Native.Body(fileClass, 100665374, (instance, args) =>
         {
@@ -134,8 +136,9 @@ public class SceneTests
         Native.Body(fileClass, 100665372, (instance, args) => Native.Box(Il2CppObjectPool.Get<FolderAssist.FileInfo>(instance)._Time_k__BackingField));
         NativeBody by(Func<FolderAssist.FileInfo, FolderAssist.FileInfo, int> compare, int sign) => (instance, args) => Native.Box(sign * compare(
             Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[0]), Il2CppObjectPool.Get<FolderAssist.FileInfo>((IntPtr)args[1])));
-        Native.Body(lambdasClass, 100665388, by((a, b) => string.CompareOrdinal(a.FileName, b.FileName), 1));
-        Native.Body(lambdasClass, 100665389, by((a, b) => string.CompareOrdinal(a.FileName, b.FileName), -1));
+        Func<FolderAssist.FileInfo, FolderAssist.FileInfo, int> byName = (a, b) => string.CompareOrdinal(a.FileName, b.FileName);
+        Native.Body(lambdasClass, 100665388, by(byName, 1));
+        Native.Body(lambdasClass, 100665389, by(byName, -1));
         Native.Body(lambdasClass, 100665390, by((a, b) => a.Time.Ticks.CompareTo(b.Time.Ticks), 1));
 
         string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
