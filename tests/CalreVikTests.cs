@@ -7,9 +7,11 @@ using CalreVik.URP;
 using CalreVik.URP.PostProcessing;
 using CalreVik.Extensions;
 using CalreVik.Extensions.Deconstructions;
+using CalreVik.Extensions.AI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using UnityEngine.AI;
 using UnityEngine.Rendering;
 using Xunit;
 
@@ -41,6 +43,7 @@ public class CalreVikTests
             _rootName = "Setting";
             _datas = datas;
         }
+        public string RootName { set => _rootName = value; }
     }
 
     [Fact]
@@ -60,6 +63,12 @@ public class CalreVikTests
             sound.Value = "20";
             settings.Write();
             var reread = new Settings(path, new ValueSection("Sound", null), new ValueSection("Graphic", null));
+            reread.Read();
+            Assert.Equal(new[] { "20", "High" }, Array.ConvertAll(reread.Datas, d => ((ValueSection)d).Value));
+
+            // With no root name the sections still share one document element.
+            new Settings(path, sound, graphic) { RootName = null }.Write();
+            reread = new Settings(path, new ValueSection("Sound", null), new ValueSection("Graphic", null)) { RootName = null };
             reread.Read();
             Assert.Equal(new[] { "20", "High" }, Array.ConvertAll(reread.Datas, d => ((ValueSection)d).Value));
         }
@@ -119,6 +128,18 @@ public class CalreVikTests
         Assert.Equal((0.5f, 0.5f, 0.5f), (x, y, z));
         var single = default(Vector2);
         Assert.Throws<IndexOutOfRangeException>(() => single.Convert("50"));
+    }
+
+    [Fact]
+    public void MobilePointKeepsPointsOnTheNavMeshAndOnesNearItWithinReach()
+    {
+        var agent = new NavMeshAgent();
+        var onMesh = new Vector3(20, 0, 0);
+        Assert.Equal(onMesh, agent.MobilePoint(onMesh));
+        var nearMesh = new Vector3(3, 0.05f, 4);
+        Assert.Equal(nearMesh, agent.MobilePoint(nearMesh));
+        Assert.Equal(Vector3.zero, agent.MobilePoint(new Vector3(20, 0.05f, 0)));
+        Assert.Equal(Vector3.zero, agent.MobilePoint(new Vector3(3, 1, 4)));
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 /*
- * Stand-in for UnityEngine.AI: the navmesh is the plane y = 0 and an agent walks straight to its
- * destination, so distances are computed from the positions given.
+ * Stand-in for UnityEngine.AI: the navmesh is the plane y = 0, baked as the first area (mask bit 0)
+ * for agent type 0, and an agent walks straight to its destination, so distances are computed from
+ * the positions given.
  */
 using System;
 
@@ -12,12 +13,23 @@ namespace UnityEngine.AI
         public float distance;
     }
 
+    public struct NavMeshQueryFilter
+    {
+        public int agentTypeID { get; set; }
+        public int areaMask { get; set; }
+    }
+
     public static class NavMesh
     {
+        public const int AllAreas = -1;
+
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, NavMeshQueryFilter filter) =>
+            SamplePosition(sourcePosition, out hit, maxDistance, filter.agentTypeID == 0 ? filter.areaMask : 0);
+
         public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
         {
             float distance = Math.Abs(sourcePosition.y);
-            bool found = distance <= maxDistance;
+            bool found = (areaMask & 1) != 0 && distance <= maxDistance;
             hit = new NavMeshHit
             {
                 position = found ? new Vector3(sourcePosition.x, 0, sourcePosition.z) : Vector3.zero,

@@ -1,6 +1,7 @@
 /*
  * Saves and loads a settings file built from Data sections. Write gives every section its own
- * writer, nested under a _rootName element when one is set, and saves to _savePath + _saveName.
+ * writer, nested under a _rootName element when one is set (under a Root element when several
+ * sections share a file with no root name), and saves to _savePath + _saveName.
  * Read writes that file first if it is missing, then loads it and lets each section read its
  * values.
  */
@@ -26,9 +27,9 @@ public class Control
 	public void Write()
 	{
 		var xml = new XmlDocument();
-		if (!string.IsNullOrEmpty(_rootName))
+		if (!string.IsNullOrEmpty(_rootName) || _datas.Length > 1)
 		{
-			var parentNode = xml.CreateElement(_rootName);
+			var parentNode = xml.CreateElement(string.IsNullOrEmpty(_rootName) ? "Root" : _rootName);
 			foreach (var its in _datas)
 			{
 				// Disposing the writer commits the nodes it wrote before the next section starts.

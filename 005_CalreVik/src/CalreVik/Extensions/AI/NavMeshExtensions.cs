@@ -1,6 +1,6 @@
 /*
- * Sets a NavMeshAgent's destination, samples the navmesh near it within maxDistance, and returns
- * the destination when the distance test passes, otherwise Vector3.zero.
+ * Sets a NavMeshAgent's destination, samples the navmesh of its agent type near it within
+ * maxDistance, and returns the destination when the distance test passes, otherwise Vector3.zero.
  */
 using System;
 using UnityEngine;
@@ -14,14 +14,15 @@ public static class NavMeshExtensions
 {
 	public static Vector3 MobilePoint(this NavMeshAgent agent, Vector3 destination, float maxDistance = .1f, int agentTypeID = 0)
 	{
-		if (destination == Mathf.Infinity * Vector3.one)
+		if (destination.Equals(Mathf.Infinity * Vector3.one))
 			return Vector3.zero;
 		agent.SetDestination(destination);
-		NavMesh.SamplePosition(destination, out var navMeshHit, maxDistance, agentTypeID);
+		NavMesh.SamplePosition(destination, out var navMeshHit, maxDistance, new NavMeshQueryFilter { agentTypeID = agentTypeID, areaMask = NavMesh.AllAreas });
 		var notZero = agent.remainingDistance + navMeshHit.distance;
 		var remainingDistance = agent.remainingDistance;
-		// The threshold is 2 × 4.45 = 8.9 units, compared with remainingDistance minus notZero.
-		bool result = navMeshHit.distance.IsEqualApproximately(0) || remainingDistance - notZero <= 2 * 4.45f;
+		// The threshold is 2 × 4.45 = 8.9 units, compared with the remaining path plus the sample
+		// distance.
+		bool result = navMeshHit.distance.IsEqualApproximately(0) || notZero <= 2 * 4.45f;
 		return result ? destination : Vector3.zero;
 	}
 }
