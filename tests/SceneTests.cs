@@ -163,6 +163,8 @@ public class SceneTests
             Assert.Equal(new DateTime(2026, 1, 4).Ticks, all[0].Time.Ticks);
             Array.Sort(all, lambdas._SortDate_b__13_0);
             Assert.Equal(new[] { "b.png", "c.txt", "a.png" }, all.Select(file => file.FileName));
+            var untimed = new FolderAssist.FileInfo(Path.Combine(folder, "a.png"), "a.png");
+            Assert.Equal(("a.png", 0L), (untimed.FileName, untimed.Time.Ticks));
         }
         finally
         {

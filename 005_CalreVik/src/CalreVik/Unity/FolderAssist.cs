@@ -366,7 +366,8 @@ public class FolderAssist : Il2CppSystem.Object
             var intPtr = default(IntPtr);
             // The two strings become native string pointers. The nullable time is passed by
             // address, as a pointer to the data inside its native box, because value-type
-            // arguments are passed that way.
+            // arguments are passed that way; an omitted time is an empty nullable.
+            time ??= new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
             var ptr = stackalloc IntPtr[3]
             {
                 IL2CPP.ManagedStringToIl2Cpp(fullPath),
