@@ -19,7 +19,7 @@ namespace CalreVik.Unity.Audio
 
         public static readonly float RangeValue16Bit = Int16.MaxValue + 1f;
 
-        public static readonly float RangeValue24Bit = (1 << 23) - 1f;
+        public static readonly float RangeValue24Bit = 1 << 23;
 
         public static readonly float RangeValue32Bit = Int32.MaxValue + 1f;
 
