@@ -19,7 +19,6 @@ public static class NavMeshExtensions
 		agent.SetDestination(destination);
 		NavMesh.SamplePosition(destination, out var navMeshHit, maxDistance, new NavMeshQueryFilter { agentTypeID = agentTypeID, areaMask = NavMesh.AllAreas });
 		var notZero = agent.remainingDistance + navMeshHit.distance;
-		var remainingDistance = agent.remainingDistance;
 		// The threshold is 2 × 4.45 = 8.9 units, compared with the remaining path plus the sample
 		// distance.
 		bool result = navMeshHit.distance.IsEqualApproximately(0) || notZero <= 2 * 4.45f;
