@@ -82,7 +82,7 @@ public class VoiceInfo : UnityEngine.ScriptableObject
             System.IntPtr pointer = this.Pointer;
             // Stores the list's native pointer through the write barrier so the native garbage
             // collector records the new reference, which a plain memory write would not do.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

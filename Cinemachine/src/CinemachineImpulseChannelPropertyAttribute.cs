@@ -29,7 +29,7 @@ namespace Cinemachine
             void** arguments = null;
             // The native constructor takes no arguments, so it gets a null argument array; the
             // target object is the one allocated by the chained pointer constructor.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // A native exception reported by the invoke is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -123,7 +123,7 @@ public class SoundData : Il2CppSystem.Object
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(_sd);
         // The operator is static, so a zero instance pointer is passed as the call target.
-        nint result = IL2CPP.il2cpp_runtime_invoke(SoundData.NativeMethodInfoPtr_op_Implicit_Public_Static_String_SoundData_0, (nint)0, (void**)args, out nint exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(SoundData.NativeMethodInfoPtr_op_Implicit_Public_Static_String_SoundData_0, nint.Zero, (void**)args, out nint exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Copies the returned native string into a managed string.
         return IL2CPP.Il2CppStringToManaged(result);

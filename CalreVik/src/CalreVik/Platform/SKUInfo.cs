@@ -37,7 +37,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
         {
             // The field's address is the object's base pointer plus the field offset reported by
             // the runtime, so the layout is never hard-coded here.
-            var field_addr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema));
+            var field_addr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema));
             var ptr = *(nint*)field_addr;
             // A zero pointer means the native field holds nothing, so the property returns null
             // rather than wrapping an empty address.
@@ -45,11 +45,11 @@ public class SKUInfo : UnityEngine.ScriptableObject
         }
         set
         {
-            var field_addr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            var field_addr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier rather than a raw pointer write, so the
             // native collector sees the new reference; a null value is converted to a zero pointer
             // and clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(field_addr, (nint)((byte*)field_addr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(field_addr, (nint)((byte*)field_addr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -60,13 +60,13 @@ public class SKUInfo : UnityEngine.ScriptableObject
         [CallerCount(0)]
         get
         {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __params = null;
             IntPtr __ret;
             // The method is resolved against the object's runtime class, so a subclass's
             // implementation of the abstract getter is the one invoked; the getter takes no
             // arguments, hence the null parameter array.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), NativeMethodInfoPtr_get_XmlSchemaName_Protected_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__params, out __ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_XmlSchemaName_Protected_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
             // Checks the exception pointer filled by the invoke and rethrows any native exception
             // as a managed one before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(__ret);
@@ -81,15 +81,15 @@ public class SKUInfo : UnityEngine.ScriptableObject
     [CallerCount(12889)]
     public unsafe void WriteXML(Il2CppSystem.Xml.Linq.XElement xml)
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One-slot argument array on the stack, holding the native pointer of xml; a null xml is
         // passed as a zero pointer.
         var __params = stackalloc IntPtr[1];
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)xml);
+        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
         IntPtr __ret;
         // Invoked directly with the stored handle, not through the virtual lookup used by
         // XmlSchemaName; the return value is not used because the method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__params, out __ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
         Il2CppException.RaiseExceptionIfNecessary(__ret);
     }
 
@@ -99,12 +99,12 @@ public class SKUInfo : UnityEngine.ScriptableObject
     [CallerCount(12889)]
     public unsafe void ReadXml(Il2CppSystem.Xml.Linq.XElement xml)
     {
-        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Same calling pattern as WriteXML: one stack slot holding the element's native pointer.
         var __params = stackalloc IntPtr[1];
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)xml);
+        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
         IntPtr __ret;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)__params, out __ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
         Il2CppException.RaiseExceptionIfNecessary(__ret);
     }
 
@@ -115,7 +115,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
     public static unsafe CalreVik.Platform.SKUInfo CreateFromXML(Il2CppSystem.Xml.Linq.XElement xml)
     {
         var __params = stackalloc IntPtr[1];
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)xml);
+        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
         IntPtr __ret;
         // Static method, so a zero pointer is passed as the instance.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXML_Public_Static_SKUInfo_XElement_0, IntPtr.Zero, (void**)__params, out __ret);
@@ -153,7 +153,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
     {
         IntPtr __ret;
         // The native constructor takes no arguments, so no parameter array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), null, out __ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __ret);
         Il2CppException.RaiseExceptionIfNecessary(__ret);
     }
 

@@ -80,7 +80,7 @@ public class BinaryAsset : ScriptableObject
 			intPtr = *(IntPtr*)(void*)intPtr2;
 			object result;
 			// A zero pointer means no array is assigned and yields null.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}

@@ -162,9 +162,9 @@ public class CameraVanishControl : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val;
-            // Passing (void**)null is valid here only because the native method declares no
+            // Passing null is valid here only because the native method declares no
             // parameters. A method with parameters would read through this null pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNowDither_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNowDither_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -182,7 +182,7 @@ public class CameraVanishControl : MonoBehaviour
             args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(r);
             // The zero instance pointer marks a static call. The returned nint is a boxed bool
             // object allocated by the runtime.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_List_1_DitherObjects_Renderer_PDM_0, (nint)0, args, out val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_List_1_DitherObjects_Renderer_PDM_0, IntPtr.Zero, args, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // Unboxing yields a pointer to the bool's data inside the boxed object; dereferencing
             // copies the value out. A zero return would make this dereference fail, so the native
@@ -203,7 +203,7 @@ public class CameraVanishControl : MonoBehaviour
             nint exc;
             // Runs the native instance constructor. The object returned by il2cpp_object_new has
             // only zeroed fields until this call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -498,7 +498,7 @@ public class CameraVanishControl : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNowDither_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNowDither_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // Reinterprets the unboxed data as a float, so the native return type must be exactly
             // a single-precision float for the value to be meaningful.
@@ -587,7 +587,7 @@ public class CameraVanishControl : MonoBehaviour
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr))
         {
             nint exc;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1091,7 +1091,7 @@ public class CameraVanishControl : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnabledCollider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnabledCollider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // Unboxes the bool returned by the native getter and copies it out.
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
@@ -1109,7 +1109,7 @@ public class CameraVanishControl : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -1126,7 +1126,7 @@ public class CameraVanishControl : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigVanish_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigVanish_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -1158,7 +1158,7 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearColliders_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearColliders_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -1188,7 +1188,7 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -1202,7 +1202,7 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -1215,7 +1215,7 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -1276,7 +1276,7 @@ public class CameraVanishControl : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraVanishControl>.NativeClassPtr))
     {
         nint exc;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -1293,7 +1293,7 @@ public class CameraVanishControl : MonoBehaviour
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
         // ManagedStringToIl2Cpp allocates a native copy of name for this call.
         args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Transform_Transform_String_0, (nint)0, args, out val);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Transform_Transform_String_0, IntPtr.Zero, args, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
         return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
     }
@@ -1310,7 +1310,7 @@ public class CameraVanishControl : MonoBehaviour
         void** args = stackalloc void*[2];
         *args = (void*)IL2CPP.ManagedStringToIl2Cpp(a);
         args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(b);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_String_String_PDM_0, (nint)0, args, out val);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_String_String_PDM_0, IntPtr.Zero, args, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }

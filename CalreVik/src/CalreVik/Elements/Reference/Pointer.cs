@@ -28,10 +28,10 @@ public class Pointer<T> : Il2CppSystem.Object
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         get
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native getter takes no arguments, so a null argument array is passed.
             nint* ptr = default;
-            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr_get_Value_Public_get_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var ex);
+            nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr_get_Value_Public_get_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
             // A native exception reported through ex is raised here as a managed exception before
             // the result is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -45,11 +45,11 @@ public class Pointer<T> : Il2CppSystem.Object
         // The argument slots follow the native constructor's parameter order, with get first and
         // set second.
         nint* ptr = stackalloc nint[2];
-        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)get);
+        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(get);
         // The non-throwing conversion is used, so the default null set is passed as a zero
         // pointer.
-        ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)set);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_1_T_Action_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var ex);
+        ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(set);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_1_T_Action_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     static unsafe Pointer()
@@ -81,7 +81,7 @@ public class Pointer<T> : Il2CppSystem.Object
         {
             // The field's address is the object's base address plus the field offset, so the
             // stored delegate pointer is read in place.
-            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__get));
+            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__get));
             nint num2 = *(nint*)num;
             // A zero pointer means no delegate is stored and yields null; otherwise the object
             // pool supplies the managed wrapper.
@@ -89,10 +89,10 @@ public class Pointer<T> : Il2CppSystem.Object
         }
         set
         {
-            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the garbage collector's write barrier so the collector records the
             // new reference; a null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__get)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__get)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe global::Il2CppSystem.Action<T> _set
@@ -100,15 +100,15 @@ public class Pointer<T> : Il2CppSystem.Object
         get
         {
             // Reads the same way as _get, but at the _set field's offset.
-            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__set));
+            nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__set));
             nint num2 = *(nint*)num;
             return (global::Il2CppSystem.Action<T>)((num2 == 0L) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Action<T>>(num2));
         }
         set
         {
-            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes the same way as the _get setter, through the write barrier.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__set)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Pointer<T>.NativeFieldInfoPtr__set)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

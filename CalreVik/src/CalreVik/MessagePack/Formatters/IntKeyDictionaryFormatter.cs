@@ -48,7 +48,7 @@ public sealed class IntKeyDictionaryFormatter<T> : global::MessagePack.Formatter
 		CalreVik.Collections.Generic.Optimized.IntKeyDictionary<T> result;
 		// A zero result maps to null; otherwise the object pool yields the managed wrapper for
 		// that native dictionary.
-		if (intPtr == (IntPtr)0)
+		if (intPtr == IntPtr.Zero)
 		{
 			result = null;
 		}

@@ -46,7 +46,7 @@ public sealed class StringKeyDictionaryFormatter<T> : global::MessagePack.Format
 		CalreVik.Collections.Generic.Optimized.StringKeyDictionary<T> result;
 		// Zero from the native call becomes null; any other pointer is resolved to a managed
 		// StringKeyDictionary wrapper by the object pool.
-		if (intPtr == (IntPtr)0)
+		if (intPtr == IntPtr.Zero)
 		{
 			result = null;
 		}

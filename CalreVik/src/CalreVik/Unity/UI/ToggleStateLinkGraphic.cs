@@ -74,7 +74,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
             var fieldPtr = (global::System.IntPtr*)((byte*)Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__toggle));
             // The write goes through the GC write barrier instead of a plain store, so the native
             // garbage collector records the new reference held by this object.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>
@@ -93,7 +93,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
         set
         {
             var fieldPtr = (global::System.IntPtr*)((byte*)Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__renderer));
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     /// <summary>

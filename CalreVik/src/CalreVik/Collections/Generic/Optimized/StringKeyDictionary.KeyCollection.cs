@@ -31,7 +31,7 @@ namespace CalreVik.Collections.Generic.Optimized
 			// The method is static, so the instance is IntPtr.Zero, and with no parameters the
 			// argument array is a null pointer; exceptionPtr receives any exception the native
 			// code threw.
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, (void**)IntPtr.Zero, out exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exceptionPtr);
 			// Turns a native exception reported through exceptionPtr into a managed throw; when
 			// nothing was thrown, the call returns normally.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -164,7 +164,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				// For a value-type method, the instance argument is the unboxed data address, not
 				// the box itself; the result is a native string pointer that is converted to a
 				// managed string.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr.Zero, out exceptionPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -273,7 +273,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				System.IntPtr exceptionPtr;
 				// Forwards to the native Dispose on this wrapper's box; nothing is released on the
 				// managed side here.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr.Zero, out exceptionPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 
@@ -288,7 +288,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				System.IntPtr exceptionPtr;
 				// The native call returns a boxed bool; unboxing gives the address of its value,
 				// which is read and returned.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr.Zero, out exceptionPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -304,7 +304,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				System.IntPtr exceptionPtr;
 				// Forwards the explicit IEnumerator.Reset to native code, acting on this wrapper's
 				// box.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr.Zero, out exceptionPtr);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 
@@ -318,7 +318,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					System.IntPtr exceptionPtr;
 					// Calls the native non-generic Current, which returns an object pointer; zero
 					// maps to null, and otherwise the pool wraps it as Il2CppSystem.Object.
-					var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)IntPtr.Zero, out exceptionPtr);
+					var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 					Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 					return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
 				}

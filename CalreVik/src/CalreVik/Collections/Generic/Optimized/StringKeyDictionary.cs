@@ -24,17 +24,17 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     {
         // Resolving this wrapper's native pointer first makes a wrapper with no native object fail
         // before the runtime is entered. The pointer is resolved again for the invoke itself.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // No argument array is passed because the native method takes no parameters. exc receives
         // the native exception pointer, or zero if nothing was thrown.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Must run before the result is used, because after a native throw the returned pointer is
         // not a valid enumerator.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero return becomes null. Otherwise the pool supplies a managed wrapper for the native
         // enumerator.
-        return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
     }
 
     [CallerCount(0)]
@@ -45,9 +45,9 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         // A one-slot argument array on the stack holds key's native pointer, and a null key goes
         // in as a zero pointer.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)key);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
         // The call is static, so the instance pointer is zero.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0, (IntPtr)0, (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed as a native object. Unboxing gives a pointer to its
         // value, which is read directly.
@@ -58,17 +58,17 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531789, XrefRangeEnd = 531795, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void System_Collections_IDictionary_Add(Il2CppSystem.Object key, Il2CppSystem.Object value)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Two slots hold key first and value second, matching the order of the native Add's
         // parameters. The value slot sits one pointer width past the start, which is 8 bytes in a
         // 64-bit process.
         IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)key);
-        *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
+        *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         // If the native Add rejects the arguments, the failure comes back through exc and is
         // raised on the next line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -76,13 +76,13 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531795, XrefRangeEnd = 531796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe bool System_Collections_IDictionary_Contains(Il2CppSystem.Object key)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Only the key pointer is passed, and the answer comes back boxed in the same way as in
         // IsCompatibleKey.
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)key);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -91,26 +91,26 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531796, XrefRangeEnd = 531799, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe Il2CppSystem.Collections.IDictionaryEnumerator System_Collections_IDictionary_GetEnumerator()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         // Follows the same steps as the non-generic enumerator above, but the result is wrapped as
         // a dictionary enumerator, which exposes a key and value for each entry.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_GetEnumerator_Private_Virtual_Final_New_IDictionaryEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionaryEnumerator>(intPtr);
+        return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IDictionaryEnumerator>(intPtr);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531799, XrefRangeEnd = 531801, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void System_Collections_IDictionary_Remove(Il2CppSystem.Object key)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)key);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
         // The native Remove returns nothing, so intPtr2 is never read and only the exception check
         // matters.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -122,7 +122,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         // Calls a parameterless static native routine with a zero instance, no arguments and an
         // ignored return pointer. The four methods below repeat this pattern, each with its own
         // method-info pointer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, (IntPtr)0, null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -131,7 +131,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_1()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_1, (IntPtr)0, null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_1, IntPtr.Zero, null, out exc);
         // Raising here means a failure inside the native routine reaches the caller instead of
         // being dropped along with the unused return value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -142,7 +142,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_2()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_2, (IntPtr)0, null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_2, IntPtr.Zero, null, out exc);
         // As with the sibling routines, nothing is returned to the caller, so only the exception
         // check matters.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -153,7 +153,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_3()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_3, (IntPtr)0, null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_3, IntPtr.Zero, null, out exc);
         // The exception check is the only observable outcome of this call on the managed side.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -163,7 +163,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_4()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_4, (IntPtr)0, null, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_4, IntPtr.Zero, null, out exc);
         // Raised last, as in every method here, so a native failure always reaches the managed
         // caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
