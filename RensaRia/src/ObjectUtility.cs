@@ -56,7 +56,6 @@ public abstract class ObjectUtility : Il2CppSystem.Object
         var intPtr = IL2CPP.il2cpp_runtime_invoke(ObjectUtility.NativeMethodInfoPtr_MakeStrippedCube_Public_Static_GameObject_0, IntPtr.Zero, null, out var exception);
         // Raises a managed exception for any native one before the result pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        var intPtr2 = intPtr;
         GameObject result;
         // A zero pointer means the native method returned null, so null is returned instead of a
         // wrapper.
@@ -66,7 +65,7 @@ public abstract class ObjectUtility : Il2CppSystem.Object
         }
         else
         {
-            result = Il2CppObjectPool.Get<GameObject>(intPtr2);
+            result = Il2CppObjectPool.Get<GameObject>(intPtr);
         }
         return result;
     }

@@ -34,12 +34,11 @@ public static class LogEntryExtensions
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, IntPtr.Zero, (void**)intPtr, out num2);
         // Throws before the result is read if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(num2);
-        IntPtr intPtr2 = num;
         Il2CppSystem.IDisposable result;
         // A zero pointer becomes null instead of a wrapper.
         if (!(num == IntPtr.Zero))
         {
-            Il2CppSystem.IDisposable disposable = Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(intPtr2);
+            Il2CppSystem.IDisposable disposable = Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(num);
             result = disposable;
         }
         else

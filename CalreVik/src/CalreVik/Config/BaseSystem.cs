@@ -71,14 +71,13 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
       // The getter takes no arguments, so a null argument array is passed.
       var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FieldInfos_Public_get_Il2CppReferenceArray_1_FieldInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      var ptr = val;
       Il2CppReferenceArray<FieldInfo> result;
       // A zero pointer from the native getter becomes null rather than an empty array; otherwise a
       // managed wrapper for the returned array is taken from the object pool.
       if (val == IntPtr.Zero)
         result = null;
       else
-        result = Il2CppObjectPool.Get<Il2CppReferenceArray<FieldInfo>>(ptr);
+        result = Il2CppObjectPool.Get<Il2CppReferenceArray<FieldInfo>>(val);
       return result;
     }
   }
@@ -120,12 +119,11 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
     var exc = default(IntPtr);
     var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cast_Public_Static_Object_String_Type_0, default(IntPtr), (void**)stackalloc_pointer, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    var ptr = val;
     Il2CppSystem.Object result;
     if (val == IntPtr.Zero)
       result = null;
     else
-      result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+      result = Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
     return result;
   }
   public static unsafe string ConvertString(Il2CppSystem.Object o) {
@@ -176,12 +174,11 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
         // Reads the static field's pointer straight into a local; zero means the field is unset
         // and yields null.
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-        var ptr = value;
         BaseSystem.__c result;
         if (value == IntPtr.Zero)
           result = null;
         else
-          result = Il2CppObjectPool.Get<BaseSystem.__c>(ptr);
+          result = Il2CppObjectPool.Get<BaseSystem.__c>(value);
         return result;
       }
       set {
@@ -197,12 +194,11 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
       get {
         IntPtr value;
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__5_0, &value);
-        var ptr = value;
         Il2CppSystem.Func<string, int, __f__AnonymousType1<string, int>> result;
         if (value == IntPtr.Zero)
           result = null;
         else
-          result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, int, __f__AnonymousType1<string, int>>>(ptr);
+          result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, int, __f__AnonymousType1<string, int>>>(value);
         return result;
       }
       set {

@@ -32,7 +32,6 @@ public static class DeepCopyUtils
 		// target's pointer.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeepCopy_Public_Static_Object_Object_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr obj = ptr;
 		Il2CppSystem.Object result;
 		// A zero pointer comes back as null rather than being wrapped.
 		if (ptr == IntPtr.Zero)
@@ -41,7 +40,7 @@ public static class DeepCopyUtils
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 		}
 		return result;
 	}

@@ -120,9 +120,8 @@ public class SKUInfo : UnityEngine.ScriptableObject
         // Static method, so a zero pointer is passed as the instance.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXML_Public_Static_SKUInfo_XElement_0, IntPtr.Zero, (void**)__params, out __ret);
         Il2CppException.RaiseExceptionIfNecessary(__ret);
-        var __resultVal = __result;
         // A zero result is returned as null; any other pointer is wrapped through the object pool.
-        return __resultVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__resultVal);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__result);
     }
 
     private static readonly nint NativeMethodInfoPtr_CreateFromXMLFile_Public_Static_SKUInfo_String_0;
@@ -137,8 +136,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
         IntPtr __ret;
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXMLFile_Public_Static_SKUInfo_String_0, IntPtr.Zero, (void**)__params, out __ret);
         Il2CppException.RaiseExceptionIfNecessary(__ret);
-        var __resultVal = __result;
-        return __resultVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__resultVal);
+        return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__result);
     }
 
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;

@@ -277,11 +277,10 @@ namespace CalreVik.Unity
 					IntPtr intPtr;
 					// Copies the field's pointer-sized value into a local through its address.
 					IL2CPP.il2cpp_field_static_get_value(CommonLib.ReverseComparer.NativeFieldInfoPtr_Default, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					CommonLib.ReverseComparer reverseComparer;
 					// A zero pointer means the native field holds no comparer, so null is returned
 					// instead of a wrapper.
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						reverseComparer = null;
 					}
@@ -289,7 +288,7 @@ namespace CalreVik.Unity
 					{
 						// The pool supplies the wrapper for this native pointer, so repeated reads
 						// need not build a new wrapper each time.
-						reverseComparer = Il2CppObjectPool.Get<CommonLib.ReverseComparer>(intPtr2);
+						reverseComparer = Il2CppObjectPool.Get<CommonLib.ReverseComparer>(intPtr);
 					}
 					return reverseComparer;
 				}
@@ -333,15 +332,14 @@ namespace CalreVik.Unity
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(CommonLib.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					CommonLib.__c c;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						c = null;
 					}
 					else
 					{
-						c = Il2CppObjectPool.Get<CommonLib.__c>(intPtr2);
+						c = Il2CppObjectPool.Get<CommonLib.__c>(intPtr);
 					}
 					return c;
 				}
@@ -376,15 +374,14 @@ namespace CalreVik.Unity
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(CommonLib.__c.NativeFieldInfoPtr___9__0_1, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Func<string, string> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = Il2CppObjectPool.Get<Il2CppSystem.Func<string, string>>(intPtr2);
+						func = Il2CppObjectPool.Get<Il2CppSystem.Func<string, string>>(intPtr);
 					}
 					return func;
 				}
@@ -403,15 +400,14 @@ namespace CalreVik.Unity
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(CommonLib.__c.NativeFieldInfoPtr___9__0_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Func<string, string> func;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						func = null;
 					}
 					else
 					{
-						func = Il2CppObjectPool.Get<Il2CppSystem.Func<string, string>>(intPtr2);
+						func = Il2CppObjectPool.Get<Il2CppSystem.Func<string, string>>(intPtr);
 					}
 					return func;
 				}

@@ -90,7 +90,6 @@ public class FolderAssist : Il2CppSystem.Object
         // This check comes before the return value is used, since after a native exception the
         // returned pointer carries no result.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        var intPtr3 = intPtr2;
         Il2CppReferenceArray<FileInfo> result;
         // A zero pointer means the native method returned null, which is passed on as null.
         // Otherwise the object pool hands back a managed wrapper for the native array, whose
@@ -101,7 +100,7 @@ public class FolderAssist : Il2CppSystem.Object
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppReferenceArray<FileInfo>>(intPtr3);
+            result = Il2CppObjectPool.Get<Il2CppReferenceArray<FileInfo>>(intPtr2);
         }
 
         return result;
@@ -572,7 +571,6 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoToArray_b__0_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -580,7 +578,7 @@ public class FolderAssist : Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<FileInfo>(intPtr3);
+                result = Il2CppObjectPool.Get<FileInfo>(intPtr2);
             }
 
             return result;
@@ -662,7 +660,6 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__0_Internal_IEnumerable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             Il2CppSystem.Collections.Generic.IEnumerable<string> result;
             // A zero pointer becomes null. Otherwise the native sequence is wrapped as
             // IEnumerable<string> and can be enumerated from managed code.
@@ -672,7 +669,7 @@ public class FolderAssist : Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(intPtr2);
             }
 
             return result;
@@ -751,15 +748,14 @@ public class FolderAssist : Il2CppSystem.Object
                 // The runtime copies the stored pointer into the local. A zero pointer means no
                 // singleton has been stored and yields null.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-                var intPtr = value;
                 __c result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<__c>(intPtr);
+                    result = Il2CppObjectPool.Get<__c>(value);
                 }
 
                 return result;
@@ -779,15 +775,14 @@ public class FolderAssist : Il2CppSystem.Object
                 // Slot typed Func<string, FileInfo>, matching _CreateFolderInfoExToArray_b__5_1.
                 // It returns null while the slot is empty.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__5_1, &value);
-                var intPtr = value;
                 Il2CppSystem.Func<string, FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, FileInfo>>(value);
                 }
 
                 return result;
@@ -806,15 +801,14 @@ public class FolderAssist : Il2CppSystem.Object
                 // Slot typed Comparison<FileInfo>, matching the two-entry methods below. It is
                 // read the same way as the other slots.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -833,15 +827,14 @@ public class FolderAssist : Il2CppSystem.Object
                 var value = default(IntPtr);
                 // Same read as the slot above, for the second full-path comparison.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_1, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -859,15 +852,14 @@ public class FolderAssist : Il2CppSystem.Object
                 var value = default(IntPtr);
                 // Same read, for the first name comparison slot.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -885,15 +877,14 @@ public class FolderAssist : Il2CppSystem.Object
                 var value = default(IntPtr);
                 // Same read, for the second name comparison slot.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_1, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -911,15 +902,14 @@ public class FolderAssist : Il2CppSystem.Object
                 var value = default(IntPtr);
                 // Same read, for the first date comparison slot.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -937,15 +927,14 @@ public class FolderAssist : Il2CppSystem.Object
                 var value = default(IntPtr);
                 // Same read, for the last comparison slot.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_1, &value);
-                var intPtr = value;
                 Il2CppSystem.Comparison<FileInfo> result;
-                if (intPtr == IntPtr.Zero)
+                if (value == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(intPtr);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Comparison<FileInfo>>(value);
                 }
 
                 return result;
@@ -982,7 +971,6 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__5_1_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -990,7 +978,7 @@ public class FolderAssist : Il2CppSystem.Object
             }
             else
             {
-                result = Il2CppObjectPool.Get<FileInfo>(intPtr3);
+                result = Il2CppObjectPool.Get<FileInfo>(intPtr2);
             }
 
             return result;

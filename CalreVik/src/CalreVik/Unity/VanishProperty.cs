@@ -93,7 +93,6 @@ namespace CalreVik.Unity
                 System.IntPtr intPtr2;
                 System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Instance_Public_Static_get_VanishProperty_0, global::System.IntPtr.Zero, null, out intPtr2);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                System.IntPtr intPtr3 = intPtr;
                 global::CalreVik.Unity.VanishProperty vanishProperty;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
@@ -101,7 +100,7 @@ namespace CalreVik.Unity
                 }
                 else
                 {
-                    vanishProperty = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CalreVik.Unity.VanishProperty>(intPtr3);
+                    vanishProperty = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CalreVik.Unity.VanishProperty>(intPtr);
                 }
                 return vanishProperty;
             }
@@ -225,7 +224,6 @@ namespace CalreVik.Unity
             {
                 System.IntPtr intPtr = default(global::System.IntPtr);
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(VanishProperty.NativeFieldInfoPtr__instance, &intPtr);
-                System.IntPtr intPtr2 = intPtr;
                 global::CalreVik.Unity.VanishProperty vanishProperty;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
@@ -233,7 +231,7 @@ namespace CalreVik.Unity
                 }
                 else
                 {
-                    vanishProperty = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CalreVik.Unity.VanishProperty>(intPtr2);
+                    vanishProperty = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CalreVik.Unity.VanishProperty>(intPtr);
                 }
                 return vanishProperty;
             }

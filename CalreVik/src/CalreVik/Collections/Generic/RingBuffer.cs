@@ -318,7 +318,6 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		IntPtr exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr obj = intPtr;
 		Il2CppSystem.Collections.Generic.IEnumerator<T> result;
 		// A zero pointer maps to null rather than a wrapper around nothing.
 		if (intPtr == IntPtr.Zero)
@@ -329,7 +328,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		{
 			// Il2CppObjectPool.Get returns a managed wrapper for the native pointer, typed as the
 			// interface.
-			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(obj);
+			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr);
 			result = (Il2CppSystem.Collections.Generic.IEnumerator<T>)(object)il2CppObjectBase;
 		}
 		return result;
@@ -343,7 +342,6 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		IntPtr exc;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr obj = intPtr;
 		Il2CppSystem.Collections.IEnumerator result;
 		if (intPtr == IntPtr.Zero)
 		{
@@ -351,7 +349,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
+			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			result = (Il2CppSystem.Collections.IEnumerator)(object)il2CppObjectBase;
 		}
 		return result;
@@ -538,7 +536,6 @@ public class RingBuffer<T> : Il2CppSystem.Object
 				// reference.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr obj = intPtr;
 				Il2CppSystem.Object result;
 				// Zero maps to null, and otherwise the pool supplies a wrapper.
 				if (intPtr == IntPtr.Zero)
@@ -547,7 +544,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
+					Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					result = (Il2CppSystem.Object)(object)il2CppObjectBase;
 				}
 				return result;

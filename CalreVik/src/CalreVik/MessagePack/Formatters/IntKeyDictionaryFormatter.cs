@@ -44,7 +44,6 @@ public sealed class IntKeyDictionaryFormatter<T> : global::MessagePack.Formatter
 		// A non-zero exc means the native method threw; it is raised here before the return value
 		// is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr2 = intPtr;
 		CalreVik.Collections.Generic.Optimized.IntKeyDictionary<T> result;
 		// A zero result maps to null; otherwise the object pool yields the managed wrapper for
 		// that native dictionary.
@@ -54,7 +53,7 @@ public sealed class IntKeyDictionaryFormatter<T> : global::MessagePack.Formatter
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<CalreVik.Collections.Generic.Optimized.IntKeyDictionary<T>>(ptr2);
+			result = Il2CppObjectPool.Get<CalreVik.Collections.Generic.Optimized.IntKeyDictionary<T>>(intPtr);
 		}
 		return result;
 	}

@@ -42,7 +42,6 @@ public sealed class StringKeyDictionaryFormatter<T> : global::MessagePack.Format
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(intermediateCollection);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Protected_Virtual_StringKeyDictionary_1_T_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr ptr2 = intPtr;
 		CalreVik.Collections.Generic.Optimized.StringKeyDictionary<T> result;
 		// Zero from the native call becomes null; any other pointer is resolved to a managed
 		// StringKeyDictionary wrapper by the object pool.
@@ -52,7 +51,7 @@ public sealed class StringKeyDictionaryFormatter<T> : global::MessagePack.Format
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<CalreVik.Collections.Generic.Optimized.StringKeyDictionary<T>>(ptr2);
+			result = Il2CppObjectPool.Get<CalreVik.Collections.Generic.Optimized.StringKeyDictionary<T>>(intPtr);
 		}
 		return result;
 	}

@@ -81,10 +81,9 @@ public class TweenUI : MonoBehaviour
   {
     get
     {
-      MonoBehaviour monoBehaviour = this;
       // The field address is the object's base plus the runtime-reported offset; with an offset of
       // 0x18, the reference is read from Pointer + 0x18.
-      IntPtr intPtr = (IntPtr)monoBehaviour.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element);
+      IntPtr intPtr = (IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element);
       IntPtr pointer = *(IntPtr*)(void*)intPtr;
       Il2CppReferenceArray<TweenUI.Element> obj;
       // A zero reference means the native field is unset, so the property yields null instead of a
@@ -97,8 +96,7 @@ public class TweenUI : MonoBehaviour
     }
     set
     {
-      MonoBehaviour monoBehaviour = this;
-      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(monoBehaviour);
+      IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The store goes through the runtime's GC write barrier rather than a raw pointer write, so
       // the native collector learns of the new reference.
       IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -153,12 +151,11 @@ public class TweenUI : MonoBehaviour
         // The getter takes no parameters, so a null argument array is passed.
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_From_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr pointer = num;
         Transform obj;
         // A zero return from the native getter becomes null; otherwise the pool supplies the
         // Transform wrapper.
         if (!(num == IntPtr.Zero))
-          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
+          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = (Transform) null;
         return obj;
@@ -178,10 +175,9 @@ public class TweenUI : MonoBehaviour
         IntPtr exception;
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_To_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr pointer = num;
         Transform obj;
         if (!(num == IntPtr.Zero))
-          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
+          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = (Transform) null;
         return obj;
@@ -200,10 +196,9 @@ public class TweenUI : MonoBehaviour
         IntPtr exception;
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        IntPtr pointer = num;
         Transform obj;
         if (!(num == IntPtr.Zero))
-          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
+          obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = (Transform) null;
         return obj;

@@ -242,7 +242,6 @@ namespace CalreVik.Collections.Generic.Optimized
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr value = intPtr2;
 					Il2CppSystem.Object result;
 					// A zero pointer maps to null. Any other reference is wrapped through the
 					// object pool, so the same native object can come back as a pooled wrapper.
@@ -252,7 +251,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 					}
 					return result;
 				}
@@ -372,7 +371,6 @@ namespace CalreVik.Collections.Generic.Optimized
 				IntPtr intPtr;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr value2 = value;
 				Il2CppSystem.Collections.Generic.IEnumerator<string> result;
 				if (value == IntPtr.Zero)
 				{
@@ -380,7 +378,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(value2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<string>>(value);
 				}
 				return result;
 			}
@@ -398,7 +396,6 @@ namespace CalreVik.Collections.Generic.Optimized
 				IntPtr intPtr;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr value2 = value;
 				Il2CppSystem.Collections.IEnumerator result;
 				if (value == IntPtr.Zero)
 				{
@@ -406,7 +403,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 				}
 				return result;
 			}
