@@ -38,8 +38,7 @@ public static class LogEntryExtensions
         // A zero pointer becomes null instead of a wrapper.
         if (!(num == IntPtr.Zero))
         {
-            Il2CppSystem.IDisposable disposable = Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(num);
-            result = disposable;
+            result = Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(num);
         }
         else
         {

@@ -56,8 +56,7 @@ public class Controller : Il2CppSystem.Object
             System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
             // A zero pointer means the native field is empty and maps to null; otherwise the
             // object pool supplies the managed wrapper for that pointer.
-            Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>> val2 = (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>>>(ptr);
-            return val2;
+            return (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>>>(ptr);
         }
         set
         {
@@ -82,10 +81,8 @@ public class Controller : Il2CppSystem.Object
         // Turns any exception the native method threw into a managed Il2CppException before the
         // result is touched.
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        global::System.IntPtr intPtr = num;
         // A zero result maps to null, the same mapping the dictInfo getter uses.
-        global::Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, global::Il2CppSystem.Collections.Generic.List<Data>> val = (num == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>>>(intPtr);
-        return val;
+        return (num == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>>>(num);
     }
     [CallerCount(17)]
     [CachedScanResults(RefRangeStart = 32894, RefRangeEnd = 32911, XrefRangeStart = 32894, XrefRangeEnd = 32911,
@@ -178,8 +175,7 @@ public class Controller : Il2CppSystem.Object
                 System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
                 // Same null mapping as dictInfo: a zero pointer gives null, anything else is
                 // wrapped by the pool.
-                Il2CppSystem.Collections.Generic.List<Data> val2 = (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Data>>(ptr);
-                return val2;
+                return (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Data>>(ptr);
             }
             set
             {

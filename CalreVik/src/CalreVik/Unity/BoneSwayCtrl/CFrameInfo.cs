@@ -75,8 +75,7 @@ public class CFrameInfo : Il2CppSystem.Object
             }
             else
             {
-                global::UnityEngine.Transform val = null;
-                result = val;
+                result = null;
             }
             return result;
         }
@@ -103,8 +102,7 @@ public class CFrameInfo : Il2CppSystem.Object
             }
             else
             {
-                global::UnityEngine.Transform val = null;
-                result = val;
+                result = null;
             }
             return result;
         }

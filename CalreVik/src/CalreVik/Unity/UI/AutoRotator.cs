@@ -164,8 +164,7 @@ public class AutoRotator : MonoBehaviour
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateTarget));
             var targetPtr = *(global::System.IntPtr*)(nint)num;
             // A zero pointer maps to null; otherwise the pool supplies the Transform wrapper.
-            var val = targetPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(targetPtr);
-            return val;
+            return targetPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(targetPtr);
         }
         set
         {

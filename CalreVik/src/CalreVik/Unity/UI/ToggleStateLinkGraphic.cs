@@ -105,8 +105,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
         get
         {
             var fieldPtr = (System.Single*)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fadeDuration));
-            var __result = *fieldPtr;
-            return __result;
+            return *fieldPtr;
         }
 
         set
@@ -126,8 +125,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
         get
         {
             var fieldPtr = (System.Boolean*)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__visibleToBeOn));
-            var __result = *fieldPtr;
-            return __result;
+            return *fieldPtr;
         }
 
         set
@@ -145,8 +143,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
         get
         {
             var fieldPtr = (System.Boolean*)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isOnTransition));
-            var __result = *fieldPtr;
-            return __result;
+            return *fieldPtr;
         }
 
         set
@@ -168,8 +165,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
             var fieldPtr = (global::System.IntPtr*)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__alphaStates));
             // The struct at the field's address is boxed using the pair type's native class
             // handle. The boxed object is then wrapped in a managed ValueTuple proxy.
-            var __result = new global::Il2CppSystem.ValueTuple<float, float>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.ValueTuple<float, float>>.NativeClassPtr, (IntPtr)fieldPtr));
-            return __result;
+            return new global::Il2CppSystem.ValueTuple<float, float>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.ValueTuple<float, float>>.NativeClassPtr, (IntPtr)fieldPtr));
         }
     }
 

@@ -91,7 +91,7 @@ public class TweenUI : MonoBehaviour
       if (!(pointer == IntPtr.Zero))
         obj = Il2CppObjectPool.Get<Il2CppReferenceArray<TweenUI.Element>>(pointer);
       else
-        obj = (Il2CppReferenceArray<TweenUI.Element>) null;
+        obj = null;
       return obj;
     }
     set
@@ -157,7 +157,7 @@ public class TweenUI : MonoBehaviour
         if (!(num == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
     }
@@ -179,7 +179,7 @@ public class TweenUI : MonoBehaviour
         if (!(num == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
     }
@@ -200,7 +200,7 @@ public class TweenUI : MonoBehaviour
         if (!(num == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
     }
@@ -262,7 +262,7 @@ public class TweenUI : MonoBehaviour
         if (!(pointer == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
       set
@@ -289,7 +289,7 @@ public class TweenUI : MonoBehaviour
         if (!(pointer == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
       set
@@ -315,7 +315,7 @@ public class TweenUI : MonoBehaviour
         if (!(pointer == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
-          obj = (Transform) null;
+          obj = null;
         return obj;
       }
       set

@@ -93,8 +93,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                     Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
                     // A zero pointer maps to null. Any other pointer is wrapped through the object
                     // pool as an Il2CppSystem.Object.
-                    var __retVal = __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
-                    return __retVal;
+                    return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
                 }
             }
             /// <summary>
@@ -177,8 +176,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 var ___fieldAsPtr = *(System.IntPtr*) (___targetAsPtr);
                 // A non-zero reference is wrapped through the object pool as the generic
                 // dictionary type for the same T.
-                var __retVal = ___fieldAsPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<StringKeyDictionary<T>>(___fieldAsPtr);
-                return __retVal;
+                return ___fieldAsPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<StringKeyDictionary<T>>(___fieldAsPtr);
             }
 
             set
@@ -264,8 +262,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
                 // A zero pointer maps to null. Any other pointer is wrapped through the object
                 // pool.
-                var __retVal = __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
-                return __retVal;
+                return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
             }
         }
         /// <summary>
@@ -333,8 +330,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
             // A zero pointer maps to null. Any other pointer is pooled as the generic enumerator
             // interface.
-            var __retVal = __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<T>>(__retval);
-            return __retVal;
+            return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<T>>(__retval);
         }
         /// <summary>
         /// Explicit non-generic enumerable form, returned as a non-generic IEnumerator wrapper, or
@@ -349,8 +345,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             System.IntPtr* ___args = null;
             var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
             Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
-            var __retVal = __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(__retval);
-            return __retVal;
+            return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(__retval);
         }
         /// <summary>
         /// Static native method called with no instance and no arguments.
