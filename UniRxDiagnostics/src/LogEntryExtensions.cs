@@ -26,14 +26,14 @@ public static class LogEntryExtensions
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 627171, XrefRangeEnd = 627179, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe Il2CppSystem.IDisposable LogToUnityDebug(this Il2CppSystem.IObservable<LogEntry> source)
     {
-        nint num2;
+        nint exception;
         // One-slot argument array holding the source's native pointer, passed as the call's
         // argument list.
         nint* intPtr = stackalloc nint[1];
         *intPtr = (nint)IL2CPP.Il2CppObjectBaseToPtr(source);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, IntPtr.Zero, (void**)intPtr, out num2);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, IntPtr.Zero, (void**)intPtr, out exception);
         // Throws before the result is read if the native call reported an exception.
-        Il2CppException.RaiseExceptionIfNecessary(num2);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.IDisposable result;
         // A zero pointer becomes null instead of a wrapper.
         if (!(num == IntPtr.Zero))

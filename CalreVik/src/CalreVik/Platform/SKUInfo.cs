@@ -62,14 +62,14 @@ public class SKUInfo : UnityEngine.ScriptableObject
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* __params = null;
-            IntPtr __ret;
+            IntPtr exception;
             // The method is resolved against the object's runtime class, so a subclass's
             // implementation of the abstract getter is the one invoked; the getter takes no
             // arguments, hence the null parameter array.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_XmlSchemaName_Protected_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_XmlSchemaName_Protected_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
             // Checks the exception pointer filled by the invoke and rethrows any native exception
             // as a managed one before the result is read.
-            Il2CppException.RaiseExceptionIfNecessary(__ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native string into a managed string.
             return IL2CPP.Il2CppStringToManaged(__result);
         }
@@ -86,11 +86,11 @@ public class SKUInfo : UnityEngine.ScriptableObject
         // passed as a zero pointer.
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
-        IntPtr __ret;
+        IntPtr exception;
         // Invoked directly with the stored handle, not through the virtual lookup used by
         // XmlSchemaName; the return value is not used because the method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
-        Il2CppException.RaiseExceptionIfNecessary(__ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     private static readonly nint NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0;
@@ -103,9 +103,9 @@ public class SKUInfo : UnityEngine.ScriptableObject
         // Same calling pattern as WriteXML: one stack slot holding the element's native pointer.
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
-        IntPtr __ret;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out __ret);
-        Il2CppException.RaiseExceptionIfNecessary(__ret);
+        IntPtr exception;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     private static readonly nint NativeMethodInfoPtr_CreateFromXML_Public_Static_SKUInfo_XElement_0;
@@ -116,10 +116,10 @@ public class SKUInfo : UnityEngine.ScriptableObject
     {
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
-        IntPtr __ret;
+        IntPtr exception;
         // Static method, so a zero pointer is passed as the instance.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXML_Public_Static_SKUInfo_XElement_0, IntPtr.Zero, (void**)__params, out __ret);
-        Il2CppException.RaiseExceptionIfNecessary(__ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXML_Public_Static_SKUInfo_XElement_0, IntPtr.Zero, (void**)__params, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result is returned as null; any other pointer is wrapped through the object pool.
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__result);
     }
@@ -133,9 +133,9 @@ public class SKUInfo : UnityEngine.ScriptableObject
         var __params = stackalloc IntPtr[1];
         // The managed path is converted to a native string before it is passed.
         __params[0] = IL2CPP.ManagedStringToIl2Cpp(xmlFilePath);
-        IntPtr __ret;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXMLFile_Public_Static_SKUInfo_String_0, IntPtr.Zero, (void**)__params, out __ret);
-        Il2CppException.RaiseExceptionIfNecessary(__ret);
+        IntPtr exception;
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFromXMLFile_Public_Static_SKUInfo_String_0, IntPtr.Zero, (void**)__params, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CalreVik.Platform.SKUInfo>(__result);
     }
 
@@ -149,10 +149,10 @@ public class SKUInfo : UnityEngine.ScriptableObject
     [CallerCount(18)]
     public unsafe SKUInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CalreVik.Platform.SKUInfo>.NativeClassPtr))
     {
-        IntPtr __ret;
+        IntPtr exception;
         // The native constructor takes no arguments, so no parameter array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __ret);
-        Il2CppException.RaiseExceptionIfNecessary(__ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static SKUInfo()

@@ -35,12 +35,12 @@ namespace CalreVik.URP
 			[CachedScanResults(RefRangeStart = 95, RefRangeEnd = 227, XrefRangeStart = 95, XrefRangeEnd = 227, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// The getter takes no arguments, so the argument array is null; any native
 				// exception comes back through the out pointer.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_get_Volume_Public_get_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_get_Volume_Public_get_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Raises the native exception as a managed one before the result pointer is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer becomes null; otherwise the object pool supplies the
 				// managed wrapper for that pointer.
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Volume>(intPtr2);
@@ -49,15 +49,15 @@ namespace CalreVik.URP
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 505607, XrefRangeEnd = 505628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
-				IntPtr intPtr;
+				IntPtr exception;
 				// A one-slot argument array on the stack holds the native pointer of the new
 				// value, converted with the plain (not NotNull) helper so a null value can be
 				// passed.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter's return pointer is not read; only the exception pointer is checked.
-				IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -69,9 +69,9 @@ namespace CalreVik.URP
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_get_IsEnd_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the bool boxed as an object, so it is unboxed and the
 				// pointed-to byte is read as a bool.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -85,9 +85,9 @@ namespace CalreVik.URP
 		[CachedScanResults(RefRangeStart = 505634, RefRangeEnd = 505635, XrefRangeStart = 505634, XrefRangeEnd = 505634, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void End()
 		{
-			IntPtr intPtr;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -98,9 +98,9 @@ namespace CalreVik.URP
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 505635, XrefRangeEnd = 505647, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Start()
 		{
-			IntPtr intPtr;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -111,9 +111,9 @@ namespace CalreVik.URP
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 505647, XrefRangeEnd = 505657, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Update()
 		{
-			IntPtr intPtr;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -125,9 +125,9 @@ namespace CalreVik.URP
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 505657, XrefRangeEnd = 505658, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe OverlayXFadeControl() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayXFadeControl>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -139,17 +139,17 @@ public class CameraVanishControl : MonoBehaviour
             // Throws before any argument is packed if this wrapper is null. The pointer is
             // computed again inside the invoke call below.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
+            nint exception;
             // The argument array lives only in this stack frame. That is enough, because
             // il2cpp_runtime_invoke finishes before the method returns.
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-            // Out parameter val receives the native exception object, or zero when the call
+            // Out parameter exception receives the native exception object, or zero when the call
             // completed normally.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListObject_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddListObject_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             // Turns a non-zero exception pointer into a managed exception, so native failures
             // surface to the caller instead of being silently dropped.
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -161,11 +161,11 @@ public class CameraVanishControl : MonoBehaviour
         public unsafe void SetNowDither()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
+            nint exception;
             // Passing null is valid here only because the native method declares no
             // parameters. A method with parameters would read through this null pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNowDither_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNowDither_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -176,14 +176,14 @@ public class CameraVanishControl : MonoBehaviour
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 507833, XrefRangeEnd = 507841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static bool Method_Internal_Static_Boolean_List_1_DitherObjects_Renderer_PDM_0(List<DitherObjects> target, Renderer r)
         {
-            nint val;
+            nint exception;
             void** args = stackalloc void*[2];
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(r);
             // The zero instance pointer marks a static call. The returned nint is a boxed bool
             // object allocated by the runtime.
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_List_1_DitherObjects_Renderer_PDM_0, IntPtr.Zero, args, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_List_1_DitherObjects_Renderer_PDM_0, IntPtr.Zero, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing yields a pointer to the bool's data inside the boxed object; dereferencing
             // copies the value out. A zero return would make this dereference fail, so the native
             // method is relied on to always box a result.
@@ -497,9 +497,9 @@ public class CameraVanishControl : MonoBehaviour
         public unsafe float GetNowDither()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNowDither_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            nint exception;
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNowDither_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reinterprets the unboxed data as a float, so the native return type must be exactly
             // a single-precision float for the value to be meaningful.
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
@@ -1090,9 +1090,9 @@ public class CameraVanishControl : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnabledCollider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            nint exception;
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnabledCollider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxes the bool returned by the native getter and copies it out.
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -1108,9 +1108,9 @@ public class CameraVanishControl : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            nint exception;
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Height_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
@@ -1125,9 +1125,9 @@ public class CameraVanishControl : MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint val;
-            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigVanish_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            nint exception;
+            nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigVanish_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
         }
     }
@@ -1141,11 +1141,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void SetCamera(Camera camera)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(camera);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCamera_Public_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1157,9 +1157,9 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void ClearColliders()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearColliders_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearColliders_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1171,11 +1171,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void DoTrigger(Collider other)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTrigger_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTrigger_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1187,9 +1187,9 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1201,9 +1201,9 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1214,9 +1214,9 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1228,11 +1228,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnTriggerEnter(Collider other)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1244,11 +1244,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnTriggerStay(Collider other)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1259,11 +1259,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void OnTriggerExit(Collider other)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1288,13 +1288,13 @@ public class CameraVanishControl : MonoBehaviour
     [CachedScanResults(RefRangeStart = 508298, RefRangeEnd = 508299, XrefRangeStart = 508291, XrefRangeEnd = 508298, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe Transform Method_Internal_Static_Transform_Transform_String_0(Transform self, string name)
     {
-        nint val;
+        nint exception;
         void** args = stackalloc void*[2];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(self);
         // ManagedStringToIl2Cpp allocates a native copy of name for this call.
         args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Transform_Transform_String_0, IntPtr.Zero, args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Transform_Transform_String_0, IntPtr.Zero, args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
     }
 
@@ -1306,12 +1306,12 @@ public class CameraVanishControl : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 508299, XrefRangeEnd = 508301, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe bool Method_Internal_Static_Boolean_String_String_PDM_0(string a, string b)
     {
-        nint val;
+        nint exception;
         void** args = stackalloc void*[2];
         *args = (void*)IL2CPP.ManagedStringToIl2Cpp(a);
         args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(b);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_String_String_PDM_0, IntPtr.Zero, args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_String_String_PDM_0, IntPtr.Zero, args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
@@ -1324,12 +1324,12 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void Method_Private_Void_TargetGroup_byref___c__DisplayClass35_0_0(TargetGroup target, ref __c__DisplayClass35_0 closure)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1341,13 +1341,13 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void Method_Private_Void_Collider_TargetGroup_byref___c__DisplayClass35_0_0(Collider result, TargetGroup vanish, ref __c__DisplayClass35_0 closure)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** ptr = stackalloc void*[3];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(vanish);
         ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Collider_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Collider_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -1359,11 +1359,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe Vector3 Method_Private_Vector3_Collider_0(Collider target)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** args = stackalloc void*[1];
         *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
-        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Vector3_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Vector3_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(obj);
     }
 
@@ -1376,11 +1376,11 @@ public class CameraVanishControl : MonoBehaviour
     public unsafe void _OnEnable_b__41_0(AsyncOperationHandle<VanishProperty> op)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint val;
+        nint exception;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(op));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnable_b__41_0_Private_Void_AsyncOperationHandle_1_VanishProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnable_b__41_0_Private_Void_AsyncOperationHandle_1_VanishProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

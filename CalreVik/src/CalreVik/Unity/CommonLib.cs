@@ -38,7 +38,7 @@ namespace CalreVik.Unity
 		{
 			// Receives the native exception object, if any, from il2cpp_runtime_invoke; it stays
 			// zero when the call completes normally.
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Three argument slots in the order of the native signature. The two strings are
 			// converted to native strings and the list goes in as its object pointer. Swapping
 			// slots would hand the routine a value of the wrong type.
@@ -48,10 +48,10 @@ namespace CalreVik.Unity
 			*(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(lst);
 			// The native method is static, so the instance argument is IntPtr.Zero. It returns
 			// void, so the result pointer carries nothing to convert.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)ptr, out exception);
 			// Turns a non-zero exception pointer into a thrown managed exception; without this
 			// step a native failure would go unnoticed by the caller.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -63,16 +63,16 @@ namespace CalreVik.Unity
 		[CachedScanResults(RefRangeStart = 506128, RefRangeEnd = 506129, XrefRangeStart = 506092, XrefRangeEnd = 506128, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void CopySameNameTransform(Transform trfDst, Transform trfSrc)
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots, each holding the object pointer of a Transform wrapper, in the same order
 			// as the parameters.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(trfDst);
 			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(trfSrc);
 			// Static native call with no instance; any native exception is delivered through
-			// intPtr rather than thrown directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// exception rather than thrown directly.
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -84,13 +84,13 @@ namespace CalreVik.Unity
 		public unsafe CommonLib()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonLib>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native constructor takes no arguments, so a null argument array is passed.
 			void** ptr = null;
 			// The new object itself is the receiver, because a constructor is an instance method
 			// on the freshly allocated object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -135,14 +135,14 @@ namespace CalreVik.Unity
 		/// </summary>
 		public unsafe static T LoadAsset<T>(string assetBundleName, string assetName, bool clone, string manifestName) where T : UnityEngine.Object
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[4];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
 			*(ptr + 2) = (IntPtr)(&clone);
 			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAsset_Public_Static_T_String_String_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAsset_Public_Static_T_String_String_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 		}
 
@@ -152,15 +152,15 @@ namespace CalreVik.Unity
 		/// </summary>
 		public unsafe static Cysharp.Threading.Tasks.UniTask<T> LoadAssetAsync<T>(string assetBundleName, string assetName, bool clone, string manifestName, Il2CppSystem.Threading.CancellationToken cancellationToken) where T : UnityEngine.Object
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[5];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
 			*(ptr + 2) = (IntPtr)(&clone);
 			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
 			*(ptr + 4) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_UniTask_1_T_String_String_Boolean_String_CancellationToken_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_UniTask_1_T_String_String_Boolean_String_CancellationToken_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Cysharp.Threading.Tasks.UniTask<T>(intPtr2);
 		}
 
@@ -169,13 +169,13 @@ namespace CalreVik.Unity
 		/// </summary>
 		public unsafe static T LoadLatestAsset<T>(string assetBundleName, string assetName, bool clone) where T : UnityEngine.Object
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
 			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
 			*(ptr + 2) = (IntPtr)(&clone);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadLatestAsset_Public_Static_T_String_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadLatestAsset_Public_Static_T_String_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 		}
 
@@ -217,14 +217,14 @@ namespace CalreVik.Unity
 			public virtual unsafe int System_Collections_Generic_IComparer_System_String__Compare(string x, string y)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(x);
 				*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(y);
 				// Invoked with the handle looked up by token in the static constructor, using this
 				// object's native pointer as the receiver.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr_System_Collections_Generic_IComparer_System_String__Compare_Private_Virtual_Final_New_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr_System_Collections_Generic_IComparer_System_String__Compare_Private_Virtual_Final_New_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the int result boxed. It is unboxed to a pointer and read as
 				// an int, which is negative, zero or positive as the native comparison decides.
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -239,10 +239,10 @@ namespace CalreVik.Unity
 			public unsafe ReverseComparer()
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonLib.ReverseComparer>.NativeClassPtr))
 			{
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static ReverseComparer()
@@ -358,10 +358,10 @@ namespace CalreVik.Unity
 			public unsafe __c()
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommonLib.__c>.NativeClassPtr))
 			{
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -427,11 +427,11 @@ namespace CalreVik.Unity
 			public unsafe string _GetAssetBundleNameListFromPath_b__0_1(string s)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 
@@ -444,11 +444,11 @@ namespace CalreVik.Unity
 			public unsafe string _GetAssetBundleNameListFromPath_b__0_0(string s)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
 
@@ -633,10 +633,10 @@ namespace CalreVik.Unity
 			public unsafe void MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// No arguments, so null is passed as the argument array.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -648,11 +648,11 @@ namespace CalreVik.Unity
 			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>

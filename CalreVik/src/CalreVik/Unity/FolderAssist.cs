@@ -76,7 +76,7 @@ public class FolderAssist : Il2CppSystem.Object
             searchPattern = new Il2CppStringArray(0L);
         }
 
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         // Arguments go in the native signature's order, one pointer per parameter: first the
         // folder as a newly made native string, then the pattern array's native pointer.
         var ptr = stackalloc IntPtr[2]
@@ -86,10 +86,10 @@ public class FolderAssist : Il2CppSystem.Object
         };
         // A static native method takes IntPtr.Zero as its instance. An exception thrown natively
         // comes back through the out pointer instead of unwinding into managed code.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFolderInfoExToArray_Public_Static_Il2CppReferenceArray_1_FileInfo_String_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFolderInfoExToArray_Public_Static_Il2CppReferenceArray_1_FileInfo_String_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out exception);
         // This check comes before the return value is used, since after a native exception the
         // returned pointer carries no result.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppReferenceArray<FileInfo> result;
         // A zero pointer means the native method returned null, which is passed on as null.
         // Otherwise the object pool hands back a managed wrapper for the native array, whose
@@ -113,11 +113,11 @@ public class FolderAssist : Il2CppSystem.Object
         // The result is discarded; the same conversion is repeated as the instance argument of the
         // invoke below.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         // A parameterless native method takes a null argument array.
         var value = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFileCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native int comes back boxed. il2cpp_object_unbox yields the address of the raw value
         // inside the box, which is read as a 32-bit int.
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -130,13 +130,13 @@ public class FolderAssist : Il2CppSystem.Object
         // The lookup runs in the native method. This wrapper only turns filename into a native
         // string, invokes the method on this object and unboxes the int it returns.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         var ptr = stackalloc IntPtr[1]
         {
             IL2CPP.ManagedStringToIl2Cpp(filename)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFileName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFileName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
@@ -147,13 +147,13 @@ public class FolderAssist : Il2CppSystem.Object
         // Same marshalling as GetIndexFromFileName, with the full path as the key. The int result
         // is unboxed the same way.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         var ptr = stackalloc IntPtr[1]
         {
             IL2CPP.ManagedStringToIl2Cpp(fullpath)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFullPath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFullPath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
@@ -165,10 +165,10 @@ public class FolderAssist : Il2CppSystem.Object
         // Construction takes two steps. The chained constructor allocates a bare native object of
         // this class and wraps it, then this body runs the native constructor on it. Allocation
         // alone does not run the native constructor.
-        var intPtr = default(IntPtr);
+        var exception = default(IntPtr);
         var value = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public static Il2CppReferenceArray<FileInfo> CreateFolderInfoExToArray(string folder, params string[] searchPattern)
@@ -312,10 +312,10 @@ public class FolderAssist : Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr = default(IntPtr);
+                var exception = default(IntPtr);
                 var value = (IntPtr*)null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FullPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned native string pointer is converted to a managed string on every
                 // call.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -329,10 +329,10 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 // Same call-and-convert steps as FullPath, through the native FileName getter.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr = default(IntPtr);
+                var exception = default(IntPtr);
                 var value = (IntPtr*)null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
         }
@@ -345,10 +345,10 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 // The native getter is invoked on this entry with no arguments.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var intPtr = default(IntPtr);
+                var exception = default(IntPtr);
                 var value = (IntPtr*)null;
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // DateTime is a value type, so the getter's result arrives boxed. The struct is
                 // copied out by unboxing and dereferencing.
                 return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -362,7 +362,7 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Builds a new native entry from a full path, a file name and an optional time, by
             // allocating the object and then running the native three-argument constructor.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // The two strings become native string pointers. The nullable time is passed by
             // address, as a pointer to the data inside its native box, because value-type
             // arguments are passed that way; an omitted time is an empty nullable.
@@ -375,8 +375,8 @@ public class FolderAssist : Il2CppSystem.Object
             };
             // Runs the native constructor on the object allocated by the chained constructor; any
             // native exception from it is rethrown on the next line.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 511916, RefRangeEnd = 511917, XrefRangeStart = 511906, XrefRangeEnd = 511916, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -386,13 +386,13 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Copy constructor: allocates a new native entry and lets the native constructor fill
             // it from src. A null src is passed as a zero pointer here, not rejected.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511917, XrefRangeEnd = 511919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -402,13 +402,13 @@ public class FolderAssist : Il2CppSystem.Object
             // Overwrites this entry from src inside native code. Unlike the copy constructor, no
             // new object is created, so any other reference to this entry sees the change.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -417,13 +417,13 @@ public class FolderAssist : Il2CppSystem.Object
             // Passes another entry to the native UpdateTime overload that takes a FileInfo. The
             // conversion of info accepts null as a zero pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(info)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static FileInfo()
@@ -551,10 +551,10 @@ public class FolderAssist : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
         {
             // Allocates, then runs the native constructor: the same two steps as the outer class.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511919, XrefRangeEnd = 511934, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -564,13 +564,13 @@ public class FolderAssist : Il2CppSystem.Object
             // Hands one path to the native method. A zero result becomes null; otherwise the entry
             // is wrapped through the object pool.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(path)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoToArray_b__0_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoToArray_b__0_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -640,10 +640,10 @@ public class FolderAssist : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr))
         {
             // Allocates, then runs the native constructor, as the other helper types do.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511934, XrefRangeEnd = 511983, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -653,13 +653,13 @@ public class FolderAssist : Il2CppSystem.Object
             // Only the pattern is passed as an argument. The object's own fields, such as folder,
             // reach the native method through the instance pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(pattern)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__0_Internal_IEnumerable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__0_Internal_IEnumerable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.IEnumerable<string> result;
             // A zero pointer becomes null. Otherwise the native sequence is wrapped as
             // IEnumerable<string> and can be enumerated from managed code.
@@ -951,10 +951,10 @@ public class FolderAssist : Il2CppSystem.Object
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             // Allocates, then runs the native constructor, as the other helper types do.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511983, XrefRangeEnd = 511995, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -964,13 +964,13 @@ public class FolderAssist : Il2CppSystem.Object
             // Passes one path to the native converter. A zero result becomes null, otherwise the
             // pool supplies the FileInfo wrapper.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(path)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__5_1_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__5_1_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -992,7 +992,7 @@ public class FolderAssist : Il2CppSystem.Object
             // Comparison<FileInfo> convention, a negative value puts a first, zero treats them as
             // equal and a positive value puts b first.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Both entries are passed as pointers. A null entry becomes a zero pointer here rather
             // than an exception.
             var ptr = stackalloc IntPtr[2]
@@ -1000,8 +1000,8 @@ public class FolderAssist : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -1011,14 +1011,14 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Same marshalling as the first full-path comparison, through its own native method.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -1029,14 +1029,14 @@ public class FolderAssist : Il2CppSystem.Object
             // Two-entry comparison through the first native name comparer; the int result is
             // unboxed the same way.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -1046,14 +1046,14 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Same marshalling, through the second native name comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -1063,14 +1063,14 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Two-entry comparison through the first native date comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -1080,14 +1080,14 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // Same marshalling, through the second native date comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 

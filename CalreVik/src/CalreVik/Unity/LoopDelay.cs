@@ -26,9 +26,9 @@ public class LoopDelay : AudioBoostBase
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 512242, XrefRangeEnd = 512243, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LoopDelay() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoopDelay>.NativeClassPtr))
     {
-        IntPtr zero;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IntPtr exception;
+        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static LoopDelay()

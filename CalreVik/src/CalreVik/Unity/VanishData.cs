@@ -64,13 +64,13 @@ namespace CalreVik.Unity
             [CallerCount(1), CachedScanResults(RefRangeStart = 508514L, RefRangeEnd = 508515L, XrefRangeStart = 508511L, XrefRangeEnd = 508514L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr num;
+                IntPtr exception;
                 // The instance is passed as this, and the null argument list matches a getter with
-                // no parameters; any native exception comes back in num and not as a thrown error.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanishData.NativeMethodInfoPtr_get_Targets_Public_get_ReadOnlySpan_1_VanishTargetInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+                // no parameters; any native exception comes back in exception and not as a thrown error.
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanishData.NativeMethodInfoPtr_get_Targets_Public_get_ReadOnlySpan_1_VanishTargetInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Must run before the result is used: if the native getter threw, this throws in
                 // managed code, and the result pointer is never wrapped.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The span is built from the raw pointer returned by the invoke and is not checked
                 // here.
                 return new Il2CppSystem.ReadOnlySpan<VanishTargetInfo>(result);
@@ -107,9 +107,9 @@ namespace CalreVik.Unity
         [CachedScanResults(RefRangeStart = 508566L, RefRangeEnd = 508567L, XrefRangeStart = 508517L, XrefRangeEnd = 508566L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void RegisterFormatter()
         {
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(VanishData.NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0, IntPtr.Zero, null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(VanishData.NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -166,9 +166,9 @@ namespace CalreVik.Unity
             [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 508508L, XrefRangeEnd = 508511L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe VanishDataFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanishData.VanishDataFormatter>.NativeClassPtr))
             {
-                IntPtr intPtr;
-                IL2CPP.il2cpp_runtime_invoke(VanishData.VanishDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(VanishData.VanishDataFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>

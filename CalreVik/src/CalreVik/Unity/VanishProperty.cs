@@ -51,9 +51,9 @@ namespace CalreVik.Unity
             get
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Duration_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                System.IntPtr exception;
+                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Duration_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned pointer is a boxed float. Unboxing gives its payload, which is
                 // copied out on return.
                 return *(float*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -72,9 +72,9 @@ namespace CalreVik.Unity
             get
             {
                 global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_DistanceInDither_Public_get_ValueTuple_2_Single_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                System.IntPtr exception;
+                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_DistanceInDither_Public_get_ValueTuple_2_Single_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return new global::Il2CppSystem.ValueTuple<float, float>(intPtr);
             }
         }
@@ -90,9 +90,9 @@ namespace CalreVik.Unity
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 508792, XrefRangeEnd = 508794, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Instance_Public_Static_get_VanishProperty_0, global::System.IntPtr.Zero, null, out intPtr2);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                System.IntPtr exception;
+                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Instance_Public_Static_get_VanishProperty_0, global::System.IntPtr.Zero, null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 global::CalreVik.Unity.VanishProperty vanishProperty;
                 if (intPtr == global::System.IntPtr.Zero)
                 {
@@ -116,9 +116,9 @@ namespace CalreVik.Unity
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 508800, RefRangeEnd = 508801, XrefRangeStart = 508794, XrefRangeEnd = 508800, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                System.IntPtr intPtr2;
-                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, global::System.IntPtr.Zero, null, out intPtr2);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                System.IntPtr exception;
+                System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_get_Initialized_Public_Static_get_Boolean_0, global::System.IntPtr.Zero, null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null return pointer would make the unbox fail, so this relies on the native
                 // getter always returning a box.
                 return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -134,9 +134,9 @@ namespace CalreVik.Unity
         public unsafe void OnEnable()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_OnEnable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception;
+            System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr_OnEnable_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -147,9 +147,9 @@ namespace CalreVik.Unity
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 508810, XrefRangeEnd = 508817, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe VanishProperty() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<VanishProperty>.NativeClassPtr))
         {
-            System.IntPtr intPtr2;
-            System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception;
+            System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VanishProperty.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -73,11 +73,11 @@ namespace CalreVik.Unity
         [CachedScanResults(RefRangeStart = 15196L, RefRangeEnd = 17035L, XrefRangeStart = 15196L, XrefRangeEnd = 17035L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe VanishTargetInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanishTargetInfo>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // If the native constructor threw, this rethrows it here, and the half-built wrapper
             // is never returned to the caller.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace CalreVik.Unity
         [CachedScanResults(RefRangeStart = 508673L, RefRangeEnd = 508674L, XrefRangeStart = 508624L, XrefRangeEnd = 508673L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void RegisterFormatter()
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.NativeMethodInfoPtr_RegisterFormatter_Public_Static_Void_0, IntPtr.Zero, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -143,9 +143,9 @@ namespace CalreVik.Unity
             [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 508621L, XrefRangeEnd = 508624L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe VanishTargetInfoFormatter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanishTargetInfo.VanishTargetInfoFormatter>.NativeClassPtr))
             {
-                IntPtr intPtr;
-                IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.VanishTargetInfoFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(VanishTargetInfo.VanishTargetInfoFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>

@@ -40,13 +40,13 @@ public sealed class OverlayXFade : VolumeComponent
     {
         // Fails early if this wrapper has no native object, before the invoke below.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
+        nint exception;
         nint* intPtrPtr = null;
         // The native method takes no arguments, so the argument array pointer stays null; any
-        // native exception comes back in num.
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out num);
+        // native exception comes back in exception.
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
         // Must run before unboxing, because a failed call leaves no valid boxed result to read.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool; unboxing gives the address of the raw value, which
         // is read directly.
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(pointer);
@@ -58,10 +58,10 @@ public sealed class OverlayXFade : VolumeComponent
     {
         // Follows the same invoke, exception check and unbox sequence as IsActive.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
+        nint exception;
         nint* intPtrPtr = null;
-        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTileCompatible_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTileCompatible_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(pointer);
     }
 
@@ -70,12 +70,12 @@ public sealed class OverlayXFade : VolumeComponent
     public unsafe OverlayXFade()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayXFade>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         nint* intPtrPtr = null;
         // Runs the native constructor on the object allocated in the chained call; allocation
         // alone does not run it, so its field setup would be skipped.
-        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static OverlayXFade()

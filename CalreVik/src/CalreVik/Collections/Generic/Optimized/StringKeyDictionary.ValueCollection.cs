@@ -62,16 +62,16 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                     // Fails early if this wrapper holds no native object. The returned pointer is
                     // discarded, and it is fetched again for the actual call.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr ___ret_iter_exception;
+                    System.IntPtr exception;
                     // The native getter takes no arguments, so a null argument array is passed.
                     System.IntPtr* ___args = null;
                     // The enumerator is a value type kept boxed, so the pointer to its unboxed
                     // data is passed as the instance. A native exception comes back through the
                     // out pointer instead of unwinding the managed stack.
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
                     // Turns a non-zero exception pointer into a managed exception, so the result
                     // below is never read after a native failure.
-                    Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Converts the returned pointer to T. The flags mark it as a returned value,
                     // boxed when T is a value type, and not as the address of a field.
                     return IL2CPP.PointerToValueGeneric<T>(__retval, false, true);
@@ -87,10 +87,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr ___ret_iter_exception;
+                    System.IntPtr exception;
                     System.IntPtr* ___args = null;
-                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
-                    Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                    var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero pointer maps to null. Any other pointer is wrapped through the object
                     // pool as an Il2CppSystem.Object.
                     return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
@@ -105,15 +105,15 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             [CachedScanResults(RefRangeStart = 531204, RefRangeEnd = 531207, XrefRangeStart = 531203, XrefRangeEnd = 531204, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe Enumerator(StringKeyDictionary<T> dictionary) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringKeyDictionary<T>.ValueCollection.Enumerator>.NativeClassPtr))
             {
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 // One-slot argument buffer on the stack, holding the dictionary's native pointer.
                 // A null dictionary is passed as a zero pointer.
                 System.IntPtr* ___args = stackalloc System.IntPtr[1];
                 ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
                 // The native constructor's return value is ignored. Only its effect on the
                 // enumerator's fields matters.
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
             /// Advances the native enumerator by one value and reports whether a value was there.
@@ -124,10 +124,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the bool boxed, so the pointer is unboxed and then
                 // dereferenced as a bool.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__retval);
@@ -141,10 +141,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             public unsafe void Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
             /// Explicit non-generic reset, forwarded to the native enumerator in the same way as
@@ -154,10 +154,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -200,12 +200,12 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
                 // This collection is a reference type, so the object pointer itself is the
                 // instance. The enumerator above passes unboxed data instead.
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed Int32 result is unboxed and dereferenced.
                 return *(int*) IL2CPP.il2cpp_object_unbox(__retval);
             }
@@ -221,10 +221,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed bool is unboxed and dereferenced, as in MoveNext.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__retval);
             }
@@ -239,10 +239,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(__retval);
             }
         }
@@ -256,10 +256,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ___ret_iter_exception;
+                System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-                Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+                var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_SyncRoot_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null. Any other pointer is wrapped through the object
                 // pool.
                 return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__retval);
@@ -274,13 +274,13 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531215, XrefRangeEnd = 531251, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe ValueCollection(StringKeyDictionary<T> dictionary) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringKeyDictionary<T>.ValueCollection>.NativeClassPtr))
         {
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = stackalloc System.IntPtr[1];
             // The dictionary's native pointer fills the single argument slot. A null dictionary is
             // passed as a zero pointer.
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Returns the value enumerator, which starts a pass of MoveNext and Current calls over the
@@ -291,10 +291,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         public unsafe StringKeyDictionary<T>.ValueCollection.Enumerator GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the enumerator struct boxed. That pointer is wrapped
             // directly with the pointer constructor, without the object pool and without a zero
             // check.
@@ -310,10 +310,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         public unsafe void System_Collections_Generic_ICollection_T__Clear()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Explicit generic enumerable form. The native side returns an interface object, which is
@@ -324,10 +324,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         public unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer maps to null. Any other pointer is pooled as the generic enumerator
             // interface.
             return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<T>>(__retval);
@@ -341,10 +341,10 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         public unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = null;
-            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return __retval == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(__retval);
         }
         /// <summary>
@@ -354,11 +354,11 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 531363, XrefRangeEnd = 531375, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void Method_Internal_Static_Void_PDM_0()
         {
-            System.IntPtr ___ret_iter_exception;
+            System.IntPtr exception;
             System.IntPtr* ___args = null;
             // A static call has no receiver, so IntPtr.Zero is passed as the instance pointer.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, System.IntPtr.Zero, (void**)___args, out ___ret_iter_exception);
-            Il2CppException.RaiseExceptionIfNecessary(___ret_iter_exception);
+            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, System.IntPtr.Zero, (void**)___args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
