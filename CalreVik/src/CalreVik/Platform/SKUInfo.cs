@@ -89,7 +89,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
         IntPtr exception;
         // Invoked directly with the stored handle, not through the virtual lookup used by
         // XmlSchemaName; the return value is not used because the method returns void.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteXML_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -104,7 +104,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
         var __params = stackalloc IntPtr[1];
         __params[0] = IL2CPP.Il2CppObjectBaseToPtr(xml);
         IntPtr exception;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadXml_Public_Void_XElement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

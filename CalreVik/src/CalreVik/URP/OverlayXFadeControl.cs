@@ -56,7 +56,7 @@ namespace CalreVik.URP
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter's return pointer is not read; only the exception pointer is checked.
-				IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -86,7 +86,7 @@ namespace CalreVik.URP
 		public unsafe void End()
 		{
 			IntPtr exception;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -99,7 +99,7 @@ namespace CalreVik.URP
 		public unsafe void Start()
 		{
 			IntPtr exception;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -112,7 +112,7 @@ namespace CalreVik.URP
 		public unsafe void Update()
 		{
 			IntPtr exception;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -126,7 +126,7 @@ namespace CalreVik.URP
 		public unsafe OverlayXFadeControl() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverlayXFadeControl>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr removed = IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

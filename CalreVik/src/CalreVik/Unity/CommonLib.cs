@@ -48,7 +48,7 @@ namespace CalreVik.Unity
 			*(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(lst);
 			// The native method is static, so the instance argument is IntPtr.Zero. It returns
 			// void, so the result pointer carries nothing to convert.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)ptr, out exception);
 			// Turns a non-zero exception pointer into a thrown managed exception; without this
 			// step a native failure would go unnoticed by the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,7 +71,7 @@ namespace CalreVik.Unity
 			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(trfSrc);
 			// Static native call with no instance; any native exception is delivered through
 			// exception rather than thrown directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -89,7 +89,7 @@ namespace CalreVik.Unity
 			void** ptr = null;
 			// The new object itself is the receiver, because a constructor is an instance method
 			// on the freshly allocated object.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -241,7 +241,7 @@ namespace CalreVik.Unity
 			{
 				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -360,7 +360,7 @@ namespace CalreVik.Unity
 			{
 				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -635,7 +635,7 @@ namespace CalreVik.Unity
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				// No arguments, so null is passed as the argument array.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -651,7 +651,7 @@ namespace CalreVik.Unity
 				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

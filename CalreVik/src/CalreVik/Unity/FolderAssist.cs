@@ -167,7 +167,7 @@ public class FolderAssist : Il2CppSystem.Object
         // alone does not run the native constructor.
         var exception = default(IntPtr);
         var value = (IntPtr*)null;
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -375,7 +375,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             // Runs the native constructor on the object allocated by the chained constructor; any
             // native exception from it is rethrown on the next line.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -391,7 +391,7 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -407,7 +407,7 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -422,7 +422,7 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtr(info)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -553,7 +553,7 @@ public class FolderAssist : Il2CppSystem.Object
             // Allocates, then runs the native constructor: the same two steps as the outer class.
             var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -642,7 +642,7 @@ public class FolderAssist : Il2CppSystem.Object
             // Allocates, then runs the native constructor, as the other helper types do.
             var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -953,7 +953,7 @@ public class FolderAssist : Il2CppSystem.Object
             // Allocates, then runs the native constructor, as the other helper types do.
             var exception = default(IntPtr);
             var value = (IntPtr*)null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -28,7 +28,7 @@ public class IActivator : Il2CppObjectBase
         };
         // Resolving through il2cpp_object_get_virtual_method makes a subclass's native override
         // run instead of the base declaration.
-        var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
         // exception receives the native exception object, if any, and a non-zero value is raised here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

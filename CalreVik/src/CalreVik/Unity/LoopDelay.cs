@@ -27,7 +27,7 @@ public class LoopDelay : AudioBoostBase
     public unsafe LoopDelay() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoopDelay>.NativeClassPtr))
     {
         IntPtr exception;
-        var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

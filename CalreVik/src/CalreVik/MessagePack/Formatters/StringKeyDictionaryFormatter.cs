@@ -80,7 +80,7 @@ public sealed class StringKeyDictionaryFormatter<T> : global::MessagePack.Format
 	{
 		IntPtr exc = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -94,7 +94,7 @@ public class Controller : Il2CppSystem.Object
         // passes a zero pointer.
         var value = stackalloc System.IntPtr[1];
         value[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
-        var value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Void_IReadOnlyDictionary_2_String_List_1_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Void_IReadOnlyDictionary_2_String_List_1_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(1)]
@@ -122,7 +122,7 @@ public class Controller : Il2CppSystem.Object
         value[1] = IL2CPP.ManagedStringToIl2Cpp(asset);
         // With the default null callback this slot holds a zero pointer.
         value[2] = IL2CPP.Il2CppObjectBaseToPtr(unloadCall);
-        var value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInfo_Public_Void_String_String_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInfo_Public_Void_String_String_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(1839)]
@@ -132,7 +132,7 @@ public class Controller : Il2CppSystem.Object
     {
         // The chained constructor only allocates the native object; this call runs its native
         // constructor so field initializers take effect, and it must come after allocation.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     static Controller()

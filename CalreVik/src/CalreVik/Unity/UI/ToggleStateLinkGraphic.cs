@@ -179,7 +179,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
     {
         // This checks that the wrapper resolves to a native object before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var __exception);
         // If the runtime reported an exception through __exception, it is raised here as a managed
         // exception. A zero value means none was reported.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -193,7 +193,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -205,7 +205,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -217,7 +217,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
     public unsafe void LateUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, null, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -230,7 +230,7 @@ public unsafe class ToggleStateLinkGraphic : global::UnityEngine.MonoBehaviour
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 518690, XrefRangeEnd = 518691, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ToggleStateLinkGraphic() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleStateLinkGraphic>.NativeClassPtr))
     {
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

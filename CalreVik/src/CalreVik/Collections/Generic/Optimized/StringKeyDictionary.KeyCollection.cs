@@ -31,7 +31,7 @@ namespace CalreVik.Collections.Generic.Optimized
 			// The method is static, so the instance is IntPtr.Zero, and with no parameters the
 			// argument array is a null pointer; exceptionPtr receives any exception the native
 			// code threw.
-			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exceptionPtr);
 			// Turns a native exception reported through exceptionPtr into a managed throw; when
 			// nothing was thrown, the call returns normally.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -257,7 +257,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					System.IntPtr exceptionPtr;
 					// Invoked on the unboxed data, so the constructor writes into the same box
 					// this wrapper holds.
-					var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exceptionPtr);
 					Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 				}
 			}
@@ -273,7 +273,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				System.IntPtr exceptionPtr;
 				// Forwards to the native Dispose on this wrapper's box; nothing is released on the
 				// managed side here.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 
@@ -304,7 +304,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				System.IntPtr exceptionPtr;
 				// Forwards the explicit IEnumerator.Reset to native code, acting on this wrapper's
 				// box.
-				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			}
 

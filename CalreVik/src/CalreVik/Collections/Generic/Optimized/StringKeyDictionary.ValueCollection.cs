@@ -112,7 +112,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
                 // The native constructor's return value is ignored. Only its effect on the
                 // enumerator's fields matters.
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_StringKeyDictionary_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -143,7 +143,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             /// <summary>
@@ -156,7 +156,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exception;
                 System.IntPtr* ___args = null;
-                var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)___args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -279,7 +279,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             // The dictionary's native pointer fills the single argument slot. A null dictionary is
             // passed as a zero pointer.
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -312,7 +312,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception;
             System.IntPtr* ___args = null;
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_T__Clear_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -357,7 +357,7 @@ public partial class StringKeyDictionary<T> : global::Il2CppSystem.Object
             System.IntPtr exception;
             System.IntPtr* ___args = null;
             // A static call has no receiver, so IntPtr.Zero is passed as the instance pointer.
-            var ___result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, System.IntPtr.Zero, (void**)___args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, System.IntPtr.Zero, (void**)___args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

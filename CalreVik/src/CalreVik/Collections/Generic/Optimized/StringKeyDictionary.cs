@@ -68,7 +68,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         // If the native Add rejects the arguments, the failure comes back through exc and is
         // raised on the next line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,9 +108,9 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         IntPtr exc;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        // The native Remove returns nothing, so intPtr2 is never read and only the exception check
+        // The native Remove returns nothing, so its result is not kept and only the exception check
         // matters.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -122,7 +122,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         // Calls a parameterless static native routine with a zero instance, no arguments and an
         // ignored return pointer. The four methods below repeat this pattern, each with its own
         // method-info pointer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -131,7 +131,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_1()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_1, IntPtr.Zero, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_1, IntPtr.Zero, null, out exc);
         // Raising here means a failure inside the native routine reaches the caller instead of
         // being dropped along with the unused return value.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -142,7 +142,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_2()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_2, IntPtr.Zero, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_2, IntPtr.Zero, null, out exc);
         // As with the sibling routines, nothing is returned to the caller, so only the exception
         // check matters.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -153,7 +153,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_3()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_3, IntPtr.Zero, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_3, IntPtr.Zero, null, out exc);
         // The exception check is the only observable outcome of this call on the managed side.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -163,7 +163,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     public unsafe static void Method_Internal_Static_Void_PDM_4()
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_4, IntPtr.Zero, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_PDM_4, IntPtr.Zero, null, out exc);
         // Raised last, as in every method here, so a native failure always reaches the managed
         // caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
