@@ -144,16 +144,16 @@ public class AssetBundleManifestData : AssetBundleData
 		{
 			// Field address is the object address plus the field's offset. For example, an object
 			// at 0x1000 with offset 0x18 gives 0x1018, where the native string pointer is stored.
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData.NativeFieldInfoPtr__manifest));
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData.NativeFieldInfoPtr__manifest));
 			// Dereferences the stored native string pointer and converts it into a managed string.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the runtime's write barrier so the native garbage collector records
 			// the new string reference; a raw pointer store could let the collector miss it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData.NativeFieldInfoPtr__manifest)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData.NativeFieldInfoPtr__manifest)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -208,7 +208,7 @@ public class AssetBundleManifestData : AssetBundleData
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native invoke returns value-type results boxed; unboxing yields a pointer to the raw
 			// bool, which is then read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -229,7 +229,7 @@ public class AssetBundleManifestData : AssetBundleData
 		args[2] = IL2CPP.ManagedStringToIl2Cpp(manifest);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AssetBundleManifestData.NativeMethodInfoPtr_Check_Public_Boolean_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	/// <summary>
@@ -433,12 +433,12 @@ public class AssetBundleManifestData : AssetBundleData
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A plain int field holds no reference, so it is read and written without a write
 				// barrier.
-				return *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -450,7 +450,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___t__builder));
+				IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___t__builder));
 				// Boxes the builder value found at the field's address into a new native object,
 				// since the builder is a value type and cannot be referenced by pointer alone.
 				return new AsyncUniTaskMethodBuilder<AssetBundleLoadAssetOperation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<AssetBundleLoadAssetOperation>>.NativeClassPtr, intPtr2));
@@ -466,7 +466,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___4__this));
 				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetBundleManifestData>(intPtr2);
 			}
 			set
@@ -474,7 +474,7 @@ public class AssetBundleManifestData : AssetBundleData
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A reference store, so it goes through the write barrier like the _manifest
 				// setter.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -487,7 +487,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___u__1));
+				IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadBundleAsync_d__14<T>.NativeFieldInfoPtr___u__1));
 				return new UniTask<AssetBundleLoadAssetOperation>.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask<AssetBundleLoadAssetOperation>.Awaiter>.NativeClassPtr, intPtr2));
 			}
 		}
@@ -583,12 +583,12 @@ public class AssetBundleManifestData : AssetBundleData
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Direct int read at the field offset, as in the other state wrapper.
-				return *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___1__state));
+				return *(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -597,7 +597,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___t__builder));
+				IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___t__builder));
 				// Boxes the builder stored at the field's address into a new native object, as the
 				// LoadBundleAsync wrapper does.
 				return new AsyncUniTaskMethodBuilder<AssetBundleLoadAssetOperation>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncUniTaskMethodBuilder<AssetBundleLoadAssetOperation>>.NativeClassPtr, intPtr2));
@@ -609,7 +609,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___4__this));
 				// Zero field yields null; otherwise a pooled wrapper of the owning object.
 				return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<AssetBundleManifestData>(intPtr2);
 			}
@@ -618,7 +618,7 @@ public class AssetBundleManifestData : AssetBundleData
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the owner reference through the write barrier so the native collector
 				// records it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -627,7 +627,7 @@ public class AssetBundleManifestData : AssetBundleData
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___u__1));
+				IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AssetBundleManifestData._LoadAllBundleAsync_d__16<T>.NativeFieldInfoPtr___u__1));
 				// Boxes the awaiter stored at the field's address, as the builder getter does.
 				return new UniTask<AssetBundleLoadAssetOperation>.Awaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UniTask<AssetBundleLoadAssetOperation>.Awaiter>.NativeClassPtr, intPtr2));
 			}

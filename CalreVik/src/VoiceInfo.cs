@@ -71,8 +71,8 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             // The field address is the object's address plus the field offset, and the offset is
             // queried again on each access rather than cached.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param));
-            System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
+            System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param));
+            System.IntPtr intPtr2 = *(System.IntPtr*)intPtr;
             // A zero pointer means the list is unset and yields null; otherwise the object pool
             // supplies a managed wrapper for the native list.
             return (intPtr2 == default(System.IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<VoiceInfo.Param>>(intPtr2);
@@ -82,7 +82,7 @@ public class VoiceInfo : UnityEngine.ScriptableObject
             System.IntPtr pointer = this.Pointer;
             // Stores the list's native pointer through the write barrier so the native garbage
             // collector records the new reference, which a plain memory write would not do.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.NativeFieldInfoPtr_param)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -153,17 +153,17 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Personality));
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Personality));
                 // Each read converts the native string into a managed string; the native field
                 // itself is left unchanged.
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
                 // Setting creates a native string from value and stores its pointer through the
                 // write barrier, replacing the field's previous reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Personality)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Personality)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -171,14 +171,14 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_No));
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_No));
                 // Integer fields are read straight from memory with no conversion.
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             // No write barrier is needed here because the field holds a value, not a reference.
             set
             {
-                *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_No)) = value;
+                *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_No)) = value;
             }
         }
 
@@ -186,13 +186,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Sort));
-                return *(int*)(void*)intPtr;
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Sort));
+                return *(int*)intPtr;
             }
             // Written directly like No; the value is stored as given, with no range check.
             set
             {
-                *(int*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Sort)) = value;
+                *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_Sort)) = value;
             }
         }
 
@@ -204,13 +204,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_EnUS));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_EnUS));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_EnUS)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_EnUS)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -218,13 +218,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhCN));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhCN));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhCN)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhCN)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -232,13 +232,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhTW));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhTW));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhTW)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_ZhTW)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -246,13 +246,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleBundle));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleBundle));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleBundle)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleBundle)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -264,13 +264,13 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         {
             get
             {
-                System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleAsset));
-                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)(void*)intPtr);
+                System.IntPtr intPtr = (System.IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleAsset));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)intPtr);
             }
             set
             {
                 System.IntPtr pointer = this.Pointer;
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleAsset)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(VoiceInfo.Param.NativeFieldInfoPtr_SampleAsset)), (System.IntPtr)(void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -72,7 +72,7 @@ namespace CalreVik
                 // Start's address is the boxed object's address plus the native field offset. The
                 // offset is looked up on every read, and the value comes from live native memory
                 // rather than a cached copy.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Start));
                 return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
             }
         }
@@ -82,7 +82,7 @@ namespace CalreVik
             get
             {
                 // Same as Start, but using the End field's offset.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_End));
                 return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
             }
         }

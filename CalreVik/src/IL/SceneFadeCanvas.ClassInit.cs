@@ -74,22 +74,22 @@ public partial class SceneFadeCanvas : FadeCanvas
             // For an object at base address B with a field offset of 24, this reads the
             // pointer-sized value at B+24; a zero value means the field holds no object, and the
             // getter returns null.
-            nint fieldValue = *(nint*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canvas));
+            nint fieldValue = *(nint*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canvas));
             return fieldValue != 0 ? Il2CppObjectPool.Get<Canvas>(fieldValue) : null;
         }
         // Stores through the runtime's write barrier so the native garbage collector records the
         // new reference, rather than writing the pointer into object memory directly.
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public unsafe Graphic _fadeImage
     {
         get
         {
-            nint fieldValue = *(nint*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fadeImage));
+            nint fieldValue = *(nint*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fadeImage));
             return fieldValue != 0 ? Il2CppObjectPool.Get<Graphic>(fieldValue) : null;
         }
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fadeImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fadeImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     /// <summary>
@@ -98,8 +98,8 @@ public partial class SceneFadeCanvas : FadeCanvas
     /// </summary>
     public unsafe Color _initColor
     {
-        get => *(Color*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initColor));
-        set => *(Color*)((byte*)(void*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initColor)) = value;
+        get => *(Color*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initColor));
+        set => *(Color*)((byte*)Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__initColor)) = value;
     }
     #endregion
 }

@@ -36,9 +36,9 @@ public sealed class DebugSystem : BaseSystem {
   public unsafe bool FPS {
     // Reads one bool at this object's native address plus the field offset, with no invoke or
     // exception check; for an offset of 16 it reads the byte 16 past the object's start.
-    get => *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPS));
+    get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPS));
     // Writes the byte in place, so the change is seen at once by native code reading the field.
-    set => *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPS)) = value;
+    set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FPS)) = value;
   }
 
   public override unsafe void Init() {

@@ -37,7 +37,7 @@ public class SKUInfo : UnityEngine.ScriptableObject
         {
             // The field's address is the object's base pointer plus the field offset reported by
             // the runtime, so the layout is never hard-coded here.
-            var field_addr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema));
+            var field_addr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__schema));
             var ptr = *(nint*)field_addr;
             // A zero pointer means the native field holds nothing, so the property returns null
             // rather than wrapping an empty address.

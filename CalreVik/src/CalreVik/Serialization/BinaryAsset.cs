@@ -76,8 +76,8 @@ public class BinaryAsset : ScriptableObject
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field address is the object pointer plus the offset from the field info; for an
 			// object at 0x1000 and offset 24 the array pointer is read from 0x1018.
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes));
-			intPtr = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes));
+			intPtr = *(IntPtr*)intPtr2;
 			object result;
 			// A zero pointer means no array is assigned and yields null.
 			if (intPtr == IntPtr.Zero)
@@ -95,7 +95,7 @@ public class BinaryAsset : ScriptableObject
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the collector sees the new reference;
 			// assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bytes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -74,7 +74,7 @@ namespace CalreVik.URP
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the bool boxed as an object, so it is unboxed and the
 				// pointed-to byte is read as a bool.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -216,8 +216,8 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__volume));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__volume));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				// A zero slot means no Volume is assigned and gives null.
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Volume>(intPtr2);
 			}
@@ -237,8 +237,8 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__xFade));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__xFade));
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PostProcessing.OverlayXFade>(intPtr2);
 			}
 			set
@@ -256,12 +256,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isEnd));
-				return *(bool*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isEnd));
+				return *(bool*)intPtr;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isEnd)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isEnd)) = value;
 			}
 		}
 
@@ -273,12 +273,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr_Duration));
-				return *(float*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr_Duration));
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr_Duration)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr_Duration)) = value;
 			}
 		}
 
@@ -289,12 +289,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__alpha));
-				return *(float*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__alpha));
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__alpha)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__alpha)) = value;
 			}
 		}
 
@@ -306,12 +306,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timer));
-				return *(float*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timer));
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timer)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timer)) = value;
 			}
 		}
 
@@ -322,12 +322,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timeCalc));
-				return *(float*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timeCalc));
+				return *(float*)intPtr;
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timeCalc)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__timeCalc)) = value;
 			}
 		}
 
@@ -338,12 +338,12 @@ namespace CalreVik.URP
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isProcess));
-				return *(bool*)(void*)intPtr;
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isProcess));
+				return *(bool*)intPtr;
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isProcess)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(OverlayXFadeControl.NativeFieldInfoPtr__isProcess)) = value;
 			}
 		}
 	}

@@ -204,7 +204,7 @@ namespace CalreVik.Unity
                 // Writes through il2cpp_gc_wbarrier_set_field rather than with a raw store, so the
                 // native garbage collector is told about the new reference. Assigning null stores
                 // a zero pointer.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__renderer)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__renderer)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -217,11 +217,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialNum);
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialNum)) = value;
+                *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialNum)) = value;
             }
         }
 
@@ -249,7 +249,7 @@ namespace CalreVik.Unity
             set
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialPropertyBlock)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialPropertyBlock)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -262,11 +262,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__vanishDither);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__vanishDither)) = value;
+                *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__vanishDither)) = value;
             }
         }
 
@@ -279,11 +279,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__eventDither);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__eventDither)) = value;
+                *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__eventDither)) = value;
             }
         }
 
@@ -296,11 +296,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__nowDither);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__nowDither)) = value;
+                *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__nowDither)) = value;
             }
         }
 
@@ -313,11 +313,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr_NotUseCameraVanish);
-                return *(bool*)(void*)intPtr;
+                return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr_NotUseCameraVanish)) = value;
+                *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr_NotUseCameraVanish)) = value;
             }
         }
     }

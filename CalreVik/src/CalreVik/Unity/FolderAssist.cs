@@ -120,7 +120,7 @@ public class FolderAssist : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native int comes back boxed. il2cpp_object_unbox yields the address of the raw value
         // inside the box, which is read as a 32-bit int.
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 512111, XrefRangeEnd = 512123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -137,7 +137,7 @@ public class FolderAssist : Il2CppSystem.Object
         };
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFileName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 512123, XrefRangeEnd = 512135, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -154,7 +154,7 @@ public class FolderAssist : Il2CppSystem.Object
         };
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFullPath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CachedScanResults(RefRangeStart = 512237, RefRangeEnd = 512238, XrefRangeStart = 512228, XrefRangeEnd = 512237, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -220,7 +220,7 @@ public class FolderAssist : Il2CppSystem.Object
         {
             // The field's address is the object's native address plus the field offset the runtime
             // reports. The pointer stored there is the native list.
-            var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LstFile));
+            var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LstFile));
             var intPtr = *(IntPtr*)ptr;
             Il2CppSystem.Collections.Generic.List<FileInfo> result;
             // An unset native field reads as a zero pointer and becomes null, rather than a
@@ -465,7 +465,7 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 // Reads the DateTime straight from the object's memory at the field offset,
                 // bypassing the native Time getter.
-                var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
                 return *(Il2CppSystem.DateTime*)ptr;
             }
             set
@@ -473,7 +473,7 @@ public class FolderAssist : Il2CppSystem.Object
                 // Writes the struct in place with no write barrier. DateTime holds no object
                 // references, so the collector has nothing to track, unlike the string setters
                 // below.
-                var ptr = (Il2CppSystem.DateTime*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+                var ptr = (Il2CppSystem.DateTime*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
                 *ptr = value;
             }
         }
@@ -484,7 +484,7 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 // The slot holds a native string pointer, which is converted to managed text on
                 // read.
-                var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fullPath));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fullPath));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
@@ -501,7 +501,7 @@ public class FolderAssist : Il2CppSystem.Object
             get
             {
                 // Same offset read as _fullPath, for the file-name slot.
-                var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fileName));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fileName));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
@@ -535,12 +535,12 @@ public class FolderAssist : Il2CppSystem.Object
             {
                 // Reads the flag as one byte at its native offset. bool holds no reference, so
                 // both get and set touch the memory directly without a barrier.
-                var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFiles));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFiles));
                 return *(bool*)ptr;
             }
             set
             {
-                var ptr = (bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFiles));
+                var ptr = (bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getFiles));
                 *ptr = value;
             }
         }
@@ -622,7 +622,7 @@ public class FolderAssist : Il2CppSystem.Object
             get
             {
                 // The slot holds a native string pointer, converted to managed text on each read.
-                var ptr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_folder));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_folder));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
             }
             set
@@ -1002,7 +1002,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1019,7 +1019,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511995, XrefRangeEnd = 511997, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1037,7 +1037,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511997, XrefRangeEnd = 511999, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1054,7 +1054,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 511999, XrefRangeEnd = 512000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1071,7 +1071,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 512000, XrefRangeEnd = 512001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1088,7 +1088,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         static __c()

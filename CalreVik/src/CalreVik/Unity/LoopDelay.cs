@@ -56,12 +56,12 @@ public class LoopDelay : AudioBoostBase
         {
             // The address is the object's base plus the field offset. For example, a base of B and
             // an offset of 0x18 gives B+0x18, which is then read as a 4-byte float.
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay);
             return *(float*)safePointer;
         }
         set
         {
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay);
             *(float*)safePointer = value;
         }
     }
@@ -69,13 +69,13 @@ public class LoopDelay : AudioBoostBase
     {
         get
         {
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__useRandomVolume);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__useRandomVolume);
             // Only the single byte at the offset is read as the bool.
             return *(bool*)safePointer;
         }
         set
         {
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__useRandomVolume);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__useRandomVolume);
             *(bool*)safePointer = value;
         }
     }
@@ -83,7 +83,7 @@ public class LoopDelay : AudioBoostBase
     {
         get
         {
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__volumeRange);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__volumeRange);
             // Boxing copies the struct into a new native object, so changes made through the
             // returned RangeValue do not reach this field.
             return new RangeValue<float>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<RangeValue<float>>.NativeClassPtr, safePointer));
@@ -93,13 +93,13 @@ public class LoopDelay : AudioBoostBase
     {
         get
         {
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime);
             return *(float*)safePointer;
         }
         set
         {
             // Any float, including negative values, is stored as given.
-            var safePointer = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime);
+            var safePointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime);
             *(float*)safePointer = value;
         }
     }

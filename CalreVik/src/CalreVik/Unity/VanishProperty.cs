@@ -192,11 +192,11 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VanishProperty.NativeFieldInfoPtr__duration);
-                return *(float*)(void*)intPtr;
+                return *(float*)intPtr;
             }
             set
             {
-                *(float*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VanishProperty.NativeFieldInfoPtr__duration)) = value;
+                *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(VanishProperty.NativeFieldInfoPtr__duration)) = value;
             }
         }
 

@@ -48,7 +48,7 @@ public class NestedArray<T> : Il2CppSystem.Object
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxing yields a pointer to the raw int inside the box, which is read directly.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 
@@ -95,15 +95,15 @@ public class NestedArray<T> : Il2CppSystem.Object
             // The field's address is the object pointer plus the field offset. For example, an
             // offset of 16 reads at base+16. The pointer found there is wrapped as a managed array
             // view.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items));
-            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)intPtr);
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items));
+            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)intPtr);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Storing through the GC write barrier lets the native collector track the new array
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -18,10 +18,10 @@ public static class NavMeshExtensions
 			return Vector3.zero;
 		agent.SetDestination(destination);
 		NavMesh.SamplePosition(destination, out var navMeshHit, maxDistance, new NavMeshQueryFilter { agentTypeID = agentTypeID, areaMask = NavMesh.AllAreas });
-		var notZero = agent.remainingDistance + navMeshHit.distance;
+		var reach = agent.remainingDistance + navMeshHit.distance;
 		// The threshold is 2 × 4.45 = 8.9 units, compared with the remaining path plus the sample
 		// distance.
-		bool result = navMeshHit.distance.IsEqualApproximately(0) || notZero <= 2 * 4.45f;
+		bool result = navMeshHit.distance.IsEqualApproximately(0) || reach <= 2 * 4.45f;
 		return result ? destination : Vector3.zero;
 	}
 }

@@ -49,7 +49,7 @@ public sealed class OverlayXFade : VolumeComponent
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed bool; unboxing gives the address of the raw value, which
         // is read directly.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(pointer);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(pointer);
     }
 
     [CallerCount(218)]
@@ -62,7 +62,7 @@ public sealed class OverlayXFade : VolumeComponent
         nint* intPtrPtr = null;
         nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTileCompatible_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(pointer);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(pointer);
     }
 
     [CallerCount(0)]

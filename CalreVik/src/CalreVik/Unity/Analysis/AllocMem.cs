@@ -55,14 +55,14 @@ public class AllocMem : MonoBehaviour
     {
         get
         {
-            byte* value = (byte*)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showFPS));
+            byte* value = (byte*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showFPS));
             // Reads the flag's single byte as a bool.
             return *(bool*)value;
         }
         set
         {
             // The flag is stored as one byte, and the setter writes 1 for true and 0 for false.
-            byte* value2 = (byte*)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showFPS));
+            byte* value2 = (byte*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showFPS));
             *value2 = (byte)(value ? 1 : 0);
         }
     }

@@ -51,7 +51,7 @@ public class Controller : Il2CppSystem.Object
         {
             // The field address is the object's base pointer plus the field offset reported by the
             // runtime.
-            System.IntPtr num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+            System.IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dictInfo));
             System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
             // A zero pointer means the native field is empty and maps to null; otherwise the
@@ -64,7 +64,7 @@ public class Controller : Il2CppSystem.Object
             // Stores through the runtime's write barrier so the garbage collector sees the new
             // reference; a plain pointer write would bypass it. A null value is stored as a zero
             // pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dictInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dictInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     [CallerCount(13)]
@@ -107,7 +107,7 @@ public class Controller : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The int comes back boxed, so the value is read from the unboxed payload; a boxed 4, for
         // example, yields 4.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 518008, RefRangeEnd = 518009, XrefRangeStart = 517966, XrefRangeEnd = 518008,
@@ -170,7 +170,7 @@ public class Controller : Il2CppSystem.Object
         {
             get
             {
-                System.IntPtr num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                System.IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lstKeys));
                 System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
                 // Same null mapping as dictInfo: a zero pointer gives null, anything else is
@@ -182,7 +182,7 @@ public class Controller : Il2CppSystem.Object
                 System.IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // This is a reference field, so the write goes through the write barrier; rate
                 // below is a float and is written directly.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lstKeys)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lstKeys)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe float rate
@@ -191,12 +191,12 @@ public class Controller : Il2CppSystem.Object
             {
                 // Reads the float in place, so nothing is cached on the managed side.
                 return *
-                    (float*)(void*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate));
+                    (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate));
             }
             set
             {
                 var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(float*)(void*)(nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate)) = value;
+                *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate)) = value;
             }
         }
         static __c__DisplayClass5_0()

@@ -43,8 +43,8 @@ public class AudioBoostBase : MonoBehaviour
         get
         {
             // Computes the field's address from this object's base pointer and the field offset.
-            nint ptr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSource));
-            nint pointer = *(nint*)(void*)ptr;
+            nint ptr = (nint)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSource));
+            nint pointer = *(nint*)ptr;
             // A zero pointer means no AudioSource is assigned and gives null; otherwise the object
             // pool supplies a managed wrapper for that native pointer.
             return (!(pointer == IntPtr.Zero)) ? Il2CppObjectPool.Get<AudioSource>(pointer) : null;
@@ -55,7 +55,7 @@ public class AudioBoostBase : MonoBehaviour
             // Uses the pointer lookup without the NotNull check, so a null value can be stored and
             // clears the reference; the write barrier keeps the collector aware of the new
             // reference.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)intPtr, (IntPtr)(byte*)(void*)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSource)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)intPtr, (IntPtr)(byte*)((byte*)intPtr.ToPointer() + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__audioSource)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

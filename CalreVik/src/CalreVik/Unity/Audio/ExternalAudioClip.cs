@@ -40,8 +40,7 @@ namespace CalreVik.Unity.Audio
             var samples = await UniTask.RunOnThreadPool(() => CreateRangedRawData(path, info.bitCount, info.channels, info.sampleRate, info.datasizeIndex));
             // AudioClip creation is kept out of the thread-pool lambdas because Unity object APIs
             // expect the main thread.
-            var clip = CreateClip(path, samples, samples.Length / info.channels, info.channels, info.sampleRate);
-            return clip;
+            return CreateClip(path, samples, samples.Length / info.channels, info.channels, info.sampleRate);
         }
 
         public static AudioClip CreateClip(string name, float[] data, int lengthSamples, int channels, int frequency)

@@ -47,7 +47,7 @@ public class TagSelectorAttribute : PropertyAttribute
     {
         get
         {
-            byte* value = (byte*)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowUntagged));
+            byte* value = (byte*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowUntagged));
             // The boolean occupies one byte at the field's offset and is reinterpreted as a bool.
             return *(bool*)value;
         }
@@ -55,7 +55,7 @@ public class TagSelectorAttribute : PropertyAttribute
         {
             // Writes exactly 1 or 0 into that byte, so the native side only ever sees those two
             // values from this setter.
-            byte* value2 = (byte*)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowUntagged));
+            byte* value2 = (byte*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowUntagged));
             *value2 = (byte)(value ? 1 : 0);
         }
     }

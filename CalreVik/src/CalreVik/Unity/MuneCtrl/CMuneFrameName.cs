@@ -35,11 +35,11 @@ public class CMuneFrameName : global::Il2CppSystem.Object
 		{
 			// The int is read and written in place in native memory, so no copy is held on the
 			// managed side.
-			return *(int*)((nint)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_nBoneNum)));
+			return *(int*)((nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_nBoneNum)));
 		}
 		set
 		{
-			*(int*)((nint)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_nBoneNum))) = value;
+			*(int*)((nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_nBoneNum))) = value;
 		}
 	}
 
@@ -47,7 +47,7 @@ public class CMuneFrameName : global::Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = *(nint*)((nint)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_listNameNum)));
+			nint num = *(nint*)((nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_listNameNum)));
 			// A zero pointer means the native field holds no list, so null is returned instead of
 			// a wrapper.
 			if (num != (nint)0L)
@@ -69,7 +69,7 @@ public class CMuneFrameName : global::Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = *(nint*)((nint)(void*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_llMune)));
+			nint num = *(nint*)((nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(CMuneFrameName.NativeFieldInfoPtr_llMune)));
 			if (num != (nint)0L)
 			{
 				return Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.Collections.Generic.List<string>>>(num);

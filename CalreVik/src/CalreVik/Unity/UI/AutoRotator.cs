@@ -103,14 +103,14 @@ public class AutoRotator : MonoBehaviour
             // The whole Vector3 is copied out of native memory, so changing the returned copy
             // leaves the component unchanged; assign the property instead.
             return *
-                (Vector3*)(void*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis));
+                (Vector3*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis));
         }
         set
         {
             // Value types are written straight into the field; no write barrier is needed because
             // no reference is stored.
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(Vector3*)(void*)(nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis)) = value;
+            *(Vector3*)(void*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis)) = value;
         }
     }
     public unsafe float _rotatePersec
@@ -119,12 +119,12 @@ public class AutoRotator : MonoBehaviour
         {
             // Read in place as a float, and updated on every access with no caching.
             return *
-                (float*)(void*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec));
+                (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(void*)(nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec)) = value;
+            *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec)) = value;
         }
     }
     public unsafe bool _ignoreTimeScale
@@ -133,12 +133,12 @@ public class AutoRotator : MonoBehaviour
         {
             // Reads the native field as one managed bool.
             return *
-                (bool*)(void*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale));
+                (bool*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(bool*)(void*)(nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale)) = value;
+            *(bool*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale)) = value;
         }
     }
     public unsafe float _elapsedTime
@@ -148,19 +148,19 @@ public class AutoRotator : MonoBehaviour
             // The field lives in the native object, so writing it here changes what the native
             // methods see on their next call.
             return *
-                (float*)(void*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime));
+                (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(void*)(nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime)) = value;
+            *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime)) = value;
         }
     }
     public unsafe Transform _rotateTarget
     {
         get
         {
-            var num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+            var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateTarget));
             var targetPtr = *(global::System.IntPtr*)(nint)num;
             // A zero pointer maps to null; otherwise the pool supplies the Transform wrapper.
@@ -171,7 +171,7 @@ public class AutoRotator : MonoBehaviour
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference field written through the garbage collector's write barrier; a null
             // Transform stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

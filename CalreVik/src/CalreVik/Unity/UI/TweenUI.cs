@@ -84,7 +84,7 @@ public class TweenUI : MonoBehaviour
       // The field address is the object's base plus the runtime-reported offset; with an offset of
       // 0x18, the reference is read from Pointer + 0x18.
       IntPtr intPtr = (IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element);
-      IntPtr pointer = *(IntPtr*)(void*)intPtr;
+      IntPtr pointer = *(IntPtr*)intPtr;
       Il2CppReferenceArray<TweenUI.Element> obj;
       // A zero reference means the native field is unset, so the property yields null instead of a
       // wrapper.
@@ -256,7 +256,7 @@ public class TweenUI : MonoBehaviour
       {
         Il2CppSystem.Object @object = (Il2CppSystem.Object) this;
         IntPtr intPtr = (IntPtr)@object.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__from);
-        IntPtr pointer = *(IntPtr*)(void*)intPtr;
+        IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
         // An unset native field reads as zero and is returned as null.
         if (!(pointer == IntPtr.Zero))
@@ -284,7 +284,7 @@ public class TweenUI : MonoBehaviour
       {
         Il2CppSystem.Object @object = (Il2CppSystem.Object) this;
         IntPtr intPtr = (IntPtr)@object.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__to);
-        IntPtr pointer = *(IntPtr*)(void*)intPtr;
+        IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
         if (!(pointer == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
@@ -310,7 +310,7 @@ public class TweenUI : MonoBehaviour
       {
         Il2CppSystem.Object @object = (Il2CppSystem.Object) this;
         IntPtr intPtr = (IntPtr)@object.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
-        IntPtr pointer = *(IntPtr*)(void*)intPtr;
+        IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
         if (!(pointer == IntPtr.Zero))
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);

@@ -181,7 +181,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 			// The field's address is the object pointer plus the runtime-reported offset; for
 			// example, an object at 0x1000 with offset 0x20 is read at 0x1020.
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pointerEnterExit));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			// A zero pointer means the native field is empty and maps to null; otherwise a managed
 			// wrapper for that pointer comes from the object pool.
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<PointerEnterExitAction>(intPtr) : null;
@@ -202,7 +202,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 			// Same layout as _pointerEnterExit: read the pointer stored at the offset, with zero
 			// meaning no RectTransform.
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rctSlide));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<RectTransform>(intPtr) : null;
 		}
 		set
@@ -235,7 +235,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 		{
 			// Reads the stored Toggle pointer the same way; null when the native field is unset.
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tgl));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Toggle>(intPtr) : null;
 		}
 		set
@@ -252,7 +252,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 		{
 			// Reads the stored Button pointer; null when the native field is unset.
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__btn));
-			IntPtr intPtr = *(IntPtr*)(void*)pointer;
+			IntPtr intPtr = *(IntPtr*)pointer;
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Button>(intPtr) : null;
 		}
 		set
@@ -273,7 +273,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__isSlideAlways));
 			// The bool is read directly from the byte at the field offset.
-			return *(bool*)(void*)pointer;
+			return *(bool*)pointer;
 		}
 		// Written in place; no barrier, since no reference is stored.
 		set

@@ -78,12 +78,12 @@ namespace CalreVik.Collections.Generic.Optimized
 					// The field's address is the native object's address plus the field's offset.
 					// For example, an object at 4096 with offset 16 gives 4112. The object pointer
 					// stored at that address is then read.
-					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary));
+					System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary));
 					System.IntPtr value;
 					StringKeyDictionary<T> result;
 					// A zero pointer in the field maps to null. Otherwise the object pool supplies
 					// a wrapper for that native object.
-					if ((value = *(System.IntPtr*)(void*)intPtr) == System.IntPtr.Zero)
+					if ((value = *(System.IntPtr*)intPtr) == System.IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -98,7 +98,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// A reference field is stored through the GC write barrier so the native
 					// collector sees the new reference. A null value stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -106,15 +106,15 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				get
 				{
-					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version));
+					System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version));
 					// Reads the 32-bit int in place at the object's address plus the field offset.
-					return *(int*)(void*)intPtr;
+					return *(int*)intPtr;
 				}
 				// This is a plain int write. No write barrier is needed, because the field holds
 				// no object reference.
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version)) = value;
 				}
 			}
 
@@ -122,12 +122,12 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				get
 				{
-					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index));
-					return *(int*)(void*)intPtr;
+					System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index)) = value;
 				}
 			}
 
@@ -135,7 +135,7 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				get
 				{
-					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current));
+					System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__current));
 					// The KeyValuePair struct is stored inline in the enumerator, so it is boxed
 					// from the field's address into a native object, and that box is what gets
 					// wrapped. There is no setter, so the field cannot be written through this
@@ -148,12 +148,12 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				get
 				{
-					System.IntPtr intPtr = (System.IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getEnumeratorRetType));
-					return *(int*)(void*)intPtr;
+					System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getEnumeratorRetType));
+					return *(int*)intPtr;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getEnumeratorRetType)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getEnumeratorRetType)) = value;
 				}
 			}
 
@@ -200,7 +200,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The int return value comes back boxed, so it is unboxed and read from the
 					// box's data.
-					return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -214,7 +214,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					IntPtr exception;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -228,7 +228,7 @@ namespace CalreVik.Collections.Generic.Optimized
 					IntPtr exception;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_ICollection_get_IsSynchronized_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+					return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 				}
 			}
 
@@ -339,7 +339,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(item);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Contains_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			/// <summary>
@@ -356,7 +356,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(item);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Remove_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 
 			/// <summary>

@@ -290,7 +290,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				// which is read and returned.
 				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exceptionPtr);
 				Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			/// <summary>
@@ -311,7 +311,7 @@ namespace CalreVik.Collections.Generic.Optimized
 			/// <summary>
 			/// Native property invocation of the non-generic "Current".
 			/// </summary>
-			public global::Il2CppSystem.Object ct { [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+			public global::Il2CppSystem.Object System_Collections_IEnumerator_Current { [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 													get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -54,8 +54,8 @@ namespace CalreVik.Collections.Generic.Optimized
 					{
 						// The field offset is asked of the runtime on every access instead of
 						// being hard-coded, so layout changes in the native class are followed.
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary));
-						IntPtr obj = *(IntPtr*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary));
+						IntPtr obj = *(IntPtr*)intPtr;
 						// A zero native pointer maps to null. Otherwise the object pool returns a
 						// managed wrapper for that native object.
 						return (obj != 0) ? Il2CppObjectPool.Get<StringKeyDictionary<T>>(obj) : null;
@@ -66,7 +66,7 @@ namespace CalreVik.Collections.Generic.Optimized
 						// A reference stored into a native object goes through the GC write
 						// barrier so the collector tracks the new reference; a plain pointer write
 						// would bypass it.
-						IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -78,12 +78,12 @@ namespace CalreVik.Collections.Generic.Optimized
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index));
-						return *(int*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index));
+						return *(int*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__index)) = value;
 					}
 				}
 
@@ -91,12 +91,12 @@ namespace CalreVik.Collections.Generic.Optimized
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version));
-						return *(int*)(void*)intPtr;
+						IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version));
+						return *(int*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__version)) = value;
 					}
 				}
 
@@ -108,7 +108,7 @@ namespace CalreVik.Collections.Generic.Optimized
 				{
 					get
 					{
-						IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentValue));
+						IntPtr obj = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentValue));
 						return IL2CPP.PointerToValueGeneric<T>(obj, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 					}
 				}

@@ -51,7 +51,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed as a native object. Unboxing gives a pointer to its
         // value, which is read directly.
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]
@@ -84,7 +84,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(0)]
