@@ -36,7 +36,7 @@ public static class LogEntryExtensions
         Il2CppException.RaiseExceptionIfNecessary(exception);
         Il2CppSystem.IDisposable result;
         // A zero pointer becomes null instead of a wrapper.
-        if (!(num == IntPtr.Zero))
+        if (num != IntPtr.Zero)
         {
             result = Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(num);
         }

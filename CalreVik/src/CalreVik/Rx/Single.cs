@@ -56,7 +56,7 @@ public class Single : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return pointer becomes null; otherwise the pool supplies a managed wrapper for
 		// the native disposable.
-		if (!(intPtr2 == IntPtr.Zero))
+		if (intPtr2 != IntPtr.Zero)
 		{
 			return Il2CppObjectPool.Get<Il2CppSystem.IDisposable>(intPtr2);
 		}
@@ -112,7 +112,7 @@ public class Single : Il2CppSystem.Object
 			// Reads the raw pointer at this object's address plus the field offset; zero means the
 			// field holds null.
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__asyncSubject));
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<UniRx.AsyncSubject<UniRx.Unit>>(intPtr);
 			}
@@ -133,7 +133,7 @@ public class Single : Il2CppSystem.Object
 		{
 			// Same offset read as _asyncSubject, wrapped as a plain object.
 			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__lockObject));
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
 				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}

@@ -47,7 +47,7 @@ public class AudioBoostBase : MonoBehaviour
             nint pointer = *(nint*)ptr;
             // A zero pointer means no AudioSource is assigned and gives null; otherwise the object
             // pool supplies a managed wrapper for that native pointer.
-            return (!(pointer == IntPtr.Zero)) ? Il2CppObjectPool.Get<AudioSource>(pointer) : null;
+            return (pointer != IntPtr.Zero) ? Il2CppObjectPool.Get<AudioSource>(pointer) : null;
         }
         set
         {

@@ -68,7 +68,7 @@ public class CFrameInfo : Il2CppSystem.Object
             global::UnityEngine.Transform result;
             // A zero pointer means no Transform is assigned, and the getter returns null instead
             // of building a wrapper around it.
-            if (!(intPtr2 == IntPtr.Zero))
+            if (intPtr2 != IntPtr.Zero)
             {
                 // The object pool supplies the managed Transform wrapper for this native pointer.
                 result = Il2CppObjectPool.Get<global::UnityEngine.Transform>(intPtr2);
@@ -95,7 +95,7 @@ public class CFrameInfo : Il2CppSystem.Object
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transParent);
             IntPtr intPtr2 = *(IntPtr*)ptr;
             global::UnityEngine.Transform result;
-            if (!(intPtr2 == IntPtr.Zero))
+            if (intPtr2 != IntPtr.Zero)
             {
                 // Same lookup as transFrame: non-zero pointers become pooled Transform wrappers.
                 result = Il2CppObjectPool.Get<global::UnityEngine.Transform>(intPtr2);

@@ -88,7 +88,7 @@ public class TweenUI : MonoBehaviour
       Il2CppReferenceArray<TweenUI.Element> obj;
       // A zero reference means the native field is unset, so the property yields null instead of a
       // wrapper.
-      if (!(pointer == IntPtr.Zero))
+      if (pointer != IntPtr.Zero)
         obj = Il2CppObjectPool.Get<Il2CppReferenceArray<TweenUI.Element>>(pointer);
       else
         obj = null;
@@ -154,7 +154,7 @@ public class TweenUI : MonoBehaviour
         Transform obj;
         // A zero return from the native getter becomes null; otherwise the pool supplies the
         // Transform wrapper.
-        if (!(num == IntPtr.Zero))
+        if (num != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = null;
@@ -176,7 +176,7 @@ public class TweenUI : MonoBehaviour
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_To_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         Transform obj;
-        if (!(num == IntPtr.Zero))
+        if (num != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = null;
@@ -197,7 +197,7 @@ public class TweenUI : MonoBehaviour
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         Transform obj;
-        if (!(num == IntPtr.Zero))
+        if (num != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(num);
         else
           obj = null;
@@ -259,7 +259,7 @@ public class TweenUI : MonoBehaviour
         IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
         // An unset native field reads as zero and is returned as null.
-        if (!(pointer == IntPtr.Zero))
+        if (pointer != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
           obj = null;
@@ -286,7 +286,7 @@ public class TweenUI : MonoBehaviour
         IntPtr intPtr = (IntPtr)@object.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__to);
         IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
-        if (!(pointer == IntPtr.Zero))
+        if (pointer != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
           obj = null;
@@ -312,7 +312,7 @@ public class TweenUI : MonoBehaviour
         IntPtr intPtr = (IntPtr)@object.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
         IntPtr pointer = *(IntPtr*)intPtr;
         Transform obj;
-        if (!(pointer == IntPtr.Zero))
+        if (pointer != IntPtr.Zero)
           obj = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
         else
           obj = null;
