@@ -328,8 +328,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		{
 			// Il2CppObjectPool.Get returns a managed wrapper for the native pointer, typed as the
 			// interface.
-			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr);
-			result = (Il2CppSystem.Collections.Generic.IEnumerator<T>)(object)il2CppObjectBase;
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<T>>(intPtr);
 		}
 		return result;
 	}
@@ -349,8 +348,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
-			result = (Il2CppSystem.Collections.IEnumerator)(object)il2CppObjectBase;
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 		return result;
 	}
@@ -544,8 +542,7 @@ public class RingBuffer<T> : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppObjectBase il2CppObjectBase = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
-					result = (Il2CppSystem.Object)(object)il2CppObjectBase;
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 				return result;
 			}
