@@ -25,7 +25,7 @@ namespace Plugin
         public override void Load()
         {
             Log = base.Log;
-            Harmony.CreateAndPatchAll(typeof(DisplayofThumbnailsComponent.Hooks), "DisplayofThumbnails");
+            Harmony.CreateAndPatchAll(typeof(DisplayofThumbnailsComponent.Hooks), GUID);
 
             ClassInjector.RegisterTypeInIl2Cpp<DisplayofThumbnailsComponent>();
             // An existing SPlugins object is reused as it is, and only a newly created one is made

@@ -14,12 +14,12 @@ namespace Plugin
         {
             [HarmonyPostfix]
             [HarmonyPatch(typeof(CustomFileListCtrl), nameof(CustomFileListCtrl.UpdateCategory))]
-            private static void CreateHook(CustomFileListCtrl __instance)
+            private static void UpdateCategoryPostfix(CustomFileListCtrl __instance)
             {
-                var parentRectTransform = __instance.GetComponent<RectTransform>();
+                var rectTransform = __instance.GetComponent<RectTransform>();
                 // A negative bottom anchor pushes the panel's lower edge below its parent's
                 // bottom.
-                parentRectTransform.anchorMin = new Vector2(0.0f, -0.4f) ;
+                rectTransform.anchorMin = new Vector2(0.0f, -0.4f) ;
             }
         }   
     }
