@@ -186,7 +186,7 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__renderer);
-                global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+                global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
                 global::UnityEngine.Renderer renderer;
                 if (intPtr2 == global::System.IntPtr.Zero)
                 {
@@ -234,7 +234,7 @@ namespace CalreVik.Unity
             get
             {
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DitherControl.NativeFieldInfoPtr__materialPropertyBlock);
-                global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
+                global::System.IntPtr intPtr2 = *(global::System.IntPtr*)intPtr;
                 global::UnityEngine.MaterialPropertyBlock materialPropertyBlock;
                 if (intPtr2 == global::System.IntPtr.Zero)
                 {

@@ -53,7 +53,7 @@ public class Controller : Il2CppSystem.Object
             // runtime.
             System.IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dictInfo));
-            System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
+            System.IntPtr ptr = *(global::System.IntPtr*)num;
             // A zero pointer means the native field is empty and maps to null; otherwise the
             // object pool supplies the managed wrapper for that pointer.
             return (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Collections.Generic.List<Data>>>(ptr);
@@ -172,7 +172,7 @@ public class Controller : Il2CppSystem.Object
             {
                 System.IntPtr num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lstKeys));
-                System.IntPtr ptr = *(global::System.IntPtr*)(nint)num;
+                System.IntPtr ptr = *(global::System.IntPtr*)num;
                 // Same null mapping as dictInfo: a zero pointer gives null, anything else is
                 // wrapped by the pool.
                 return (ptr == System.IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Data>>(ptr);
@@ -191,12 +191,12 @@ public class Controller : Il2CppSystem.Object
             {
                 // Reads the float in place, so nothing is cached on the managed side.
                 return *
-                    (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate));
+                    (float*)((byte *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate));
             }
             set
             {
                 var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate)) = value;
+                *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rate)) = value;
             }
         }
         static __c__DisplayClass5_0()

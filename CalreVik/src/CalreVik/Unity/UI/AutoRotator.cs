@@ -103,14 +103,14 @@ public class AutoRotator : MonoBehaviour
             // The whole Vector3 is copied out of native memory, so changing the returned copy
             // leaves the component unchanged; assign the property instead.
             return *
-                (Vector3*)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis));
+                (Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis));
         }
         set
         {
             // Value types are written straight into the field; no write barrier is needed because
             // no reference is stored.
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(Vector3*)(void*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis)) = value;
+            *(Vector3*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateAxis)) = value;
         }
     }
     public unsafe float _rotatePersec
@@ -119,12 +119,12 @@ public class AutoRotator : MonoBehaviour
         {
             // Read in place as a float, and updated on every access with no caching.
             return *
-                (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec));
+                (float*)((byte *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec)) = value;
+            *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotatePersec)) = value;
         }
     }
     public unsafe bool _ignoreTimeScale
@@ -133,12 +133,12 @@ public class AutoRotator : MonoBehaviour
         {
             // Reads the native field as one managed bool.
             return *
-                (bool*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale));
+                (bool*)((byte *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(bool*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale)) = value;
+            *(bool*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ignoreTimeScale)) = value;
         }
     }
     public unsafe float _elapsedTime
@@ -148,12 +148,12 @@ public class AutoRotator : MonoBehaviour
             // The field lives in the native object, so writing it here changes what the native
             // methods see on their next call.
             return *
-                (float*)(nint)((byte *)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime));
+                (float*)((byte *)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime));
         }
         set
         {
             var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(float*)(nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime)) = value;
+            *(float*)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime)) = value;
         }
     }
     public unsafe Transform _rotateTarget
@@ -162,7 +162,7 @@ public class AutoRotator : MonoBehaviour
         {
             var num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateTarget));
-            var targetPtr = *(global::System.IntPtr*)(nint)num;
+            var targetPtr = *(global::System.IntPtr*)num;
             // A zero pointer maps to null; otherwise the pool supplies the Transform wrapper.
             return targetPtr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(targetPtr);
         }

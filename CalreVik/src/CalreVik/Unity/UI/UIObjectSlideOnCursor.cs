@@ -220,7 +220,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__slide));
 			// Vector2 is a plain value with no references, so it is copied straight out of native
 			// memory.
-			return *(Vector2*)(void*)pointer;
+			return *(Vector2*)pointer;
 		}
 		// Written in place without a write barrier, since no object reference is stored.
 		set
@@ -291,7 +291,7 @@ public class UIObjectSlideOnCursor : MonoBehaviour
 		get
 		{
 			IntPtr pointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__oldPosition));
-			return *(Vector2*)(void*)pointer;
+			return *(Vector2*)pointer;
 		}
 		set
 		{
