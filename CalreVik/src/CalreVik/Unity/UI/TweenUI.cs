@@ -83,7 +83,7 @@ public class TweenUI : MonoBehaviour
     {
       // The field address is the object's base plus the runtime-reported offset; with an offset of
       // 0x18, the reference is read from Pointer + 0x18.
-      IntPtr intPtr = (IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element);
+      IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__element);
       IntPtr pointer = *(IntPtr*)intPtr;
       Il2CppReferenceArray<TweenUI.Element> obj;
       // A zero reference means the native field is unset, so the property yields null instead of a
