@@ -65,7 +65,7 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         // 64-bit process.
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
         // If the native Add rejects the arguments, the failure comes back through exc and is
         // raised on the next line.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
