@@ -35,11 +35,11 @@ public class VoiceInfo : UnityEngine.ScriptableObject
     {
         // The native constructor takes no arguments, so this one-slot buffer, zeroed below, only
         // supplies a valid argument array pointer.
-        System.IntPtr* intPtr = stackalloc System.IntPtr[(int)1];
-        *intPtr = default(System.IntPtr);
+        System.IntPtr* args = stackalloc System.IntPtr[(int)1];
+        *args = default(System.IntPtr);
         // Runs the native constructor on the object allocated by the chained this(pointer) call; a
         // native exception comes back in exc instead of being thrown.
-        IL2CPP.il2cpp_runtime_invoke(VoiceInfo.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(VoiceInfo.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)args, out var exc);
         // Turns a non-null exc into a managed exception, so a failing native constructor surfaces
         // to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -118,11 +118,11 @@ public class VoiceInfo : UnityEngine.ScriptableObject
         public unsafe Param()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VoiceInfo.Param>.NativeClassPtr))
         {
-            System.IntPtr* intPtr = stackalloc System.IntPtr[(int)1];
-            *intPtr = default(System.IntPtr);
+            System.IntPtr* args = stackalloc System.IntPtr[(int)1];
+            *args = default(System.IntPtr);
             // Same pattern as the outer constructor: the native constructor runs on the freshly
             // allocated object, and any native exception is rethrown on the next line.
-            IL2CPP.il2cpp_runtime_invoke(VoiceInfo.Param.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)intPtr, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(VoiceInfo.Param.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

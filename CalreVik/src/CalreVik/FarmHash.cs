@@ -136,11 +136,11 @@ namespace CalreVik
             IntPtr exception;
             // One-slot argument array on the stack holding a pointer to the span's raw value data,
             // which is the form the invoke call takes for a value-type argument.
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
             // IntPtr.Zero is passed as the instance because the native method is static; a thrown
             // native exception comes back through exception instead of propagating.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash64_Public_Static_UInt64_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)intPtr2, out exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash64_Public_Static_UInt64_ReadOnlySpan_1_Byte_0, IntPtr.Zero, (void**)args, out exception);
             // Must come before the unbox: when the native call threw, this turns it into a managed
             // throw, so the return value is never read.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -31,9 +31,9 @@ namespace CalreVik
             // Same static-invoke pattern as Hash64: the tuple's unboxed data is the only argument,
             // and the returned pointer is a boxed RangeValue that the pointer constructor wraps.
             IntPtr exception;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_RangeValue_1_T_ValueTuple_2_T_T_0, IntPtr.Zero, (void**)intPtr2, out exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(source));
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_RangeValue_1_T_ValueTuple_2_T_T_0, IntPtr.Zero, (void**)args, out exception);
             // Raises any native exception before the result pointer is wrapped, so a failed call
             // never yields a RangeValue.
             Il2CppException.RaiseExceptionIfNecessary(exception);

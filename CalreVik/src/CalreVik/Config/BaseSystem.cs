@@ -50,10 +50,10 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
   /// constructor is raised here as a managed one.
   /// </summary>
   public unsafe BaseSystem(string elementName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BaseSystem>.NativeClassPtr)) {
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[1];
-    stackalloc_pointer[0] = IL2CPP.ManagedStringToIl2Cpp(elementName);
+    IntPtr* args = stackalloc IntPtr[1];
+    args[0] = IL2CPP.ManagedStringToIl2Cpp(elementName);
     var exc = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   /// <summary>
@@ -84,22 +84,22 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
 
   public virtual unsafe void Read(string rootName, XmlDocument xml) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[2];
-    stackalloc_pointer[0] = IL2CPP.ManagedStringToIl2Cpp(rootName);
-    stackalloc_pointer[1] = IL2CPP.Il2CppObjectBaseToPtr(xml);
+    IntPtr* args = stackalloc IntPtr[2];
+    args[0] = IL2CPP.ManagedStringToIl2Cpp(rootName);
+    args[1] = IL2CPP.Il2CppObjectBaseToPtr(xml);
     var exc = default(IntPtr);
     // Resolves the override for the object's runtime type before invoking, so a subclass's Read
     // runs even when called through a BaseSystem reference.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Virtual_Void_String_XmlDocument_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Virtual_Void_String_XmlDocument_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   public virtual unsafe void Write(XmlWriter writer) {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[1];
-    stackalloc_pointer[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
+    IntPtr* args = stackalloc IntPtr[1];
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(writer);
     var exc = default(IntPtr);
     // Same runtime-type lookup as Read, so a subclass's Write is the one that runs.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_XmlWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Write_Public_Virtual_Void_XmlWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   /// <summary>
@@ -113,11 +113,11 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
   /// and the caller must cast it to the type it asked for, with a zero result returned as null.
   /// </summary>
   public static unsafe Il2CppSystem.Object Cast(string str, Il2CppSystem.Type type) {
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[2];
-    stackalloc_pointer[0] = IL2CPP.ManagedStringToIl2Cpp(str);
-    stackalloc_pointer[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
+    IntPtr* args = stackalloc IntPtr[2];
+    args[0] = IL2CPP.ManagedStringToIl2Cpp(str);
+    args[1] = IL2CPP.Il2CppObjectBaseToPtr(type);
     var exc = default(IntPtr);
-    var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cast_Public_Static_Object_String_Type_0, default(IntPtr), (void**)stackalloc_pointer, out exc);
+    var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cast_Public_Static_Object_String_Type_0, default(IntPtr), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     Il2CppSystem.Object result;
     if (val == IntPtr.Zero)
@@ -127,11 +127,11 @@ public class BaseSystem : CalreVik.Elements.Xml.Data {
     return result;
   }
   public static unsafe string ConvertString(Il2CppSystem.Object o) {
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[1];
+    IntPtr* args = stackalloc IntPtr[1];
     // A null o is passed on as a zero pointer.
-    stackalloc_pointer[0] = IL2CPP.Il2CppObjectBaseToPtr(o);
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(o);
     var exc = default(IntPtr);
-    var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertString_Public_Static_String_Object_0, default(IntPtr), (void**)stackalloc_pointer, out exc);
+    var val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertString_Public_Static_String_Object_0, default(IntPtr), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     // Converts the returned native string to a managed string.
     return IL2CPP.Il2CppStringToManaged(val);

@@ -25,10 +25,10 @@ public sealed class DebugSystem : BaseSystem {
   }
 
   public unsafe DebugSystem(string elementName) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugSystem>.NativeClassPtr)) {
-    IntPtr* stackalloc_pointer = stackalloc IntPtr[1];
-    stackalloc_pointer[0] = IL2CPP.ManagedStringToIl2Cpp(elementName);
+    IntPtr* args = stackalloc IntPtr[1];
+    args[0] = IL2CPP.ManagedStringToIl2Cpp(elementName);
     var exc = default(IntPtr);
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackalloc_pointer, out exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
   public DebugSystem(IntPtr pointer) : base(pointer) { }

@@ -22,13 +22,13 @@ public class IActivator : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // A null go is passed to native code as a zero pointer rather than rejected here.
-        var array = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(go)
         };
         // Resolving through il2cpp_object_get_virtual_method makes a subclass's native override
         // run instead of the base declaration.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // exception receives the native exception object, if any, and a non-zero value is raised here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -92,9 +92,9 @@ public class Controller : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // One-slot argument array on the stack holding the native pointer of src; a null src
         // passes a zero pointer.
-        var value = stackalloc System.IntPtr[1];
-        value[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Void_IReadOnlyDictionary_2_String_List_1_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
+        var args = stackalloc System.IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(src);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Void_IReadOnlyDictionary_2_String_List_1_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(1)]
@@ -116,13 +116,13 @@ public class Controller : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Three argument slots in the native parameter order: bundle, asset, then the callback.
-        var value = stackalloc System.IntPtr[3];
+        var args = stackalloc System.IntPtr[3];
         // Managed strings must be converted to native strings before they can be passed.
-        value[0] = IL2CPP.ManagedStringToIl2Cpp(bundle);
-        value[1] = IL2CPP.ManagedStringToIl2Cpp(asset);
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(bundle);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(asset);
         // With the default null callback this slot holds a zero pointer.
-        value[2] = IL2CPP.Il2CppObjectBaseToPtr(unloadCall);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInfo_Public_Void_String_String_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exception);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(unloadCall);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadInfo_Public_Void_String_String_Action_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     [CallerCount(1839)]

@@ -44,10 +44,10 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         IntPtr exc;
         // A one-slot argument array on the stack holds key's native pointer, and a null key goes
         // in as a zero pointer.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(key);
         // The call is static, so the instance pointer is zero.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0, IntPtr.Zero, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed as a native object. Unboxing gives a pointer to its
         // value, which is read directly.
@@ -63,12 +63,12 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         // Two slots hold key first and value second, matching the order of the native Add's
         // parameters. The value slot sits one pointer width past the start, which is 8 bytes in a
         // 64-bit process.
-        IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(key);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
         // If the native Add rejects the arguments, the failure comes back through exc and is
         // raised on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Add_Private_Virtual_Final_New_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -80,9 +80,9 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
         IntPtr exc;
         // Only the key pointer is passed, and the answer comes back boxed in the same way as in
         // IsCompatibleKey.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(key);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Contains_Private_Virtual_Final_New_Boolean_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -106,11 +106,11 @@ public partial class StringKeyDictionary<T> : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(key);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(key);
         // The native Remove returns nothing, so its result is not kept and only the exception check
         // matters.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
