@@ -217,12 +217,12 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 	{
 		// il2cpp_runtime_invoke takes a pointer to a list of argument pointers, so the single
 		// native string goes into a one-slot stack array.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(s);
 		IntPtr exception;
 		// IntPtr.Zero as the instance marks a static call. If the native method throws,
 		// exception receives the native exception.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)ptr, out exception);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ComputeStringHash_Internal_Static_UInt32_String_0, IntPtr.Zero, (void**)args, out exception);
 		// Rethrows any native exception in managed code before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the uint boxed, so the result is unboxed and its 4 bytes read as

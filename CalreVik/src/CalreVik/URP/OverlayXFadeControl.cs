@@ -53,10 +53,10 @@ namespace CalreVik.URP
 				// A one-slot argument array on the stack holds the native pointer of the new
 				// value, converted with the plain (not NotNull) helper so a null value can be
 				// passed.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The setter's return pointer is not read; only the exception pointer is checked.
-				IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IL2CPP.il2cpp_runtime_invoke(OverlayXFadeControl.NativeMethodInfoPtr_set_Volume_Public_set_Void_Volume_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

@@ -601,9 +601,9 @@ public class CameraVanishControl : MonoBehaviour
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColliderInfo>.NativeClassPtr))
         {
             nint exc;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(col);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(col);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1325,10 +1325,10 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        void** ptr = stackalloc void*[2];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
-        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        void** args = stackalloc void*[2];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1342,11 +1342,11 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        void** ptr = stackalloc void*[3];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(vanish);
-        ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Collider_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        void** args = stackalloc void*[3];
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(vanish);
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_Collider_TargetGroup_byref___c__DisplayClass35_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -1377,9 +1377,9 @@ public class CameraVanishControl : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(op));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnable_b__41_0_Private_Void_AsyncOperationHandle_1_VanishProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
+        void** args = stackalloc void*[1];
+        *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(op));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnEnable_b__41_0_Private_Void_AsyncOperationHandle_1_VanishProperty_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -42,13 +42,13 @@ namespace CalreVik.Unity
 			// Three argument slots in the order of the native signature. The two strings are
 			// converted to native strings and the list goes in as its object pointer. Swapping
 			// slots would hand the routine a value of the wrong type.
-			IntPtr* ptr = stackalloc IntPtr[3];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(searchPattern);
-			*(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(lst);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(path);
+			*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(searchPattern);
+			*(args + 2) = IL2CPP.Il2CppObjectBaseToPtr(lst);
 			// The native method is static, so the instance argument is IntPtr.Zero. It returns
 			// void, so the result pointer carries nothing to convert.
-			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_GetAllFiles_Public_Static_Void_String_String_List_1_String_0, IntPtr.Zero, (void**)args, out exception);
 			// Turns a non-zero exception pointer into a thrown managed exception; without this
 			// step a native failure would go unnoticed by the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,12 +66,12 @@ namespace CalreVik.Unity
 			IntPtr exception = default(IntPtr);
 			// Two slots, each holding the object pointer of a Transform wrapper, in the same order
 			// as the parameters.
-			IntPtr* ptr = stackalloc IntPtr[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(trfDst);
-			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(trfSrc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(trfDst);
+			*(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(trfSrc);
 			// Static native call with no instance; any native exception is delivered through
 			// exception rather than thrown directly.
-			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)ptr, out exception);
+			IL2CPP.il2cpp_runtime_invoke(CommonLib.NativeMethodInfoPtr_CopySameNameTransform_Public_Static_Void_Transform_Transform_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -136,12 +136,12 @@ namespace CalreVik.Unity
 		public unsafe static T LoadAsset<T>(string assetBundleName, string assetName, bool clone, string manifestName) where T : UnityEngine.Object
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[4];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
-			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
-			*(ptr + 2) = (IntPtr)(&clone);
-			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAsset_Public_Static_T_String_String_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[4];
+			*args = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(args + 2) = (IntPtr)(&clone);
+			*(args + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAsset_Public_Static_T_String_String_Boolean_String_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 		}
@@ -153,13 +153,13 @@ namespace CalreVik.Unity
 		public unsafe static Cysharp.Threading.Tasks.UniTask<T> LoadAssetAsync<T>(string assetBundleName, string assetName, bool clone, string manifestName, Il2CppSystem.Threading.CancellationToken cancellationToken) where T : UnityEngine.Object
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[5];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
-			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
-			*(ptr + 2) = (IntPtr)(&clone);
-			*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
-			*(ptr + 4) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_UniTask_1_T_String_String_Boolean_String_CancellationToken_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[5];
+			*args = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(args + 2) = (IntPtr)(&clone);
+			*(args + 3) = IL2CPP.ManagedStringToIl2Cpp(manifestName);
+			*(args + 4) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadAssetAsync_Public_Static_UniTask_1_T_String_String_Boolean_String_CancellationToken_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Cysharp.Threading.Tasks.UniTask<T>(intPtr2);
 		}
@@ -170,11 +170,11 @@ namespace CalreVik.Unity
 		public unsafe static T LoadLatestAsset<T>(string assetBundleName, string assetName, bool clone) where T : UnityEngine.Object
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[3];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
-			*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
-			*(ptr + 2) = (IntPtr)(&clone);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadLatestAsset_Public_Static_T_String_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(assetBundleName);
+			*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(assetName);
+			*(args + 2) = (IntPtr)(&clone);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.MethodInfoStoreGeneric_LoadLatestAsset_Public_Static_T_String_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 		}
@@ -218,12 +218,12 @@ namespace CalreVik.Unity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[2];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(x);
-				*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(y);
+				IntPtr* args = stackalloc IntPtr[2];
+				*args = IL2CPP.ManagedStringToIl2Cpp(x);
+				*(args + 1) = IL2CPP.ManagedStringToIl2Cpp(y);
 				// Invoked with the handle looked up by token in the static constructor, using this
 				// object's native pointer as the receiver.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr_System_Collections_Generic_IComparer_System_String__Compare_Private_Virtual_Final_New_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.ReverseComparer.NativeMethodInfoPtr_System_Collections_Generic_IComparer_System_String__Compare_Private_Virtual_Final_New_Int32_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The runtime returns the int result boxed. It is unboxed to a pointer and read as
 				// an int, which is negative, zero or positive as the native comparison decides.
@@ -428,9 +428,9 @@ namespace CalreVik.Unity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(s);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -445,9 +445,9 @@ namespace CalreVik.Unity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(s);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(s);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CommonLib.__c.NativeMethodInfoPtr__GetAssetBundleNameListFromPath_b__0_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -649,9 +649,9 @@ namespace CalreVik.Unity
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-				IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(CommonLib._LoadAssetAsync_d__6<T>.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -79,14 +79,14 @@ public class FolderAssist : Il2CppSystem.Object
         var exception = default(IntPtr);
         // Arguments go in the native signature's order, one pointer per parameter: first the
         // folder as a newly made native string, then the pattern array's native pointer.
-        var ptr = stackalloc IntPtr[2]
+        var args = stackalloc IntPtr[2]
         {
             IL2CPP.ManagedStringToIl2Cpp(folder),
             IL2CPP.Il2CppObjectBaseToPtr(searchPattern)
         };
         // A static native method takes IntPtr.Zero as its instance. An exception thrown natively
         // comes back through the out pointer instead of unwinding into managed code.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFolderInfoExToArray_Public_Static_Il2CppReferenceArray_1_FileInfo_String_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out exception);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFolderInfoExToArray_Public_Static_Il2CppReferenceArray_1_FileInfo_String_Il2CppStringArray_0, IntPtr.Zero, (void**)args, out exception);
         // This check comes before the return value is used, since after a native exception the
         // returned pointer carries no result.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -131,11 +131,11 @@ public class FolderAssist : Il2CppSystem.Object
         // string, invokes the method on this object and unboxes the int it returns.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(IntPtr);
-        var ptr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.ManagedStringToIl2Cpp(filename)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFileName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFileName_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -148,11 +148,11 @@ public class FolderAssist : Il2CppSystem.Object
         // is unboxed the same way.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(IntPtr);
-        var ptr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.ManagedStringToIl2Cpp(fullpath)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFullPath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndexFromFullPath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -367,7 +367,7 @@ public class FolderAssist : Il2CppSystem.Object
             // address, as a pointer to the data inside its native box, because value-type
             // arguments are passed that way; an omitted time is an empty nullable.
             time ??= new Il2CppSystem.Nullable<Il2CppSystem.DateTime>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.DateTime>>.NativeClassPtr));
-            var ptr = stackalloc IntPtr[3]
+            var args = stackalloc IntPtr[3]
             {
                 IL2CPP.ManagedStringToIl2Cpp(fullPath),
                 IL2CPP.ManagedStringToIl2Cpp(fileName),
@@ -375,7 +375,7 @@ public class FolderAssist : Il2CppSystem.Object
             };
             // Runs the native constructor on the object allocated by the chained constructor; any
             // native exception from it is rethrown on the next line.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Nullable_1_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -387,11 +387,11 @@ public class FolderAssist : Il2CppSystem.Object
             // Copy constructor: allocates a new native entry and lets the native constructor fill
             // it from src. A null src is passed as a zero pointer here, not rejected.
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -403,11 +403,11 @@ public class FolderAssist : Il2CppSystem.Object
             // new object is created, so any other reference to this entry sees the change.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(src)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -418,11 +418,11 @@ public class FolderAssist : Il2CppSystem.Object
             // conversion of info accepts null as a zero pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(info)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTime_Public_Void_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -565,11 +565,11 @@ public class FolderAssist : Il2CppSystem.Object
             // is wrapped through the object pool.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(path)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoToArray_b__0_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoToArray_b__0_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
@@ -654,11 +654,11 @@ public class FolderAssist : Il2CppSystem.Object
             // reach the native method through the instance pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(pattern)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__0_Internal_IEnumerable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__0_Internal_IEnumerable_1_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Il2CppSystem.Collections.Generic.IEnumerable<string> result;
             // A zero pointer becomes null. Otherwise the native sequence is wrapped as
@@ -965,11 +965,11 @@ public class FolderAssist : Il2CppSystem.Object
             // pool supplies the FileInfo wrapper.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(path)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__5_1_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateFolderInfoExToArray_b__5_1_Internal_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             FileInfo result;
             if (intPtr2 == IntPtr.Zero)
@@ -995,12 +995,12 @@ public class FolderAssist : Il2CppSystem.Object
             var exception = default(IntPtr);
             // Both entries are passed as pointers. A null entry becomes a zero pointer here rather
             // than an exception.
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1012,12 +1012,12 @@ public class FolderAssist : Il2CppSystem.Object
             // Same marshalling as the first full-path comparison, through its own native method.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortFullPath_b__11_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1030,12 +1030,12 @@ public class FolderAssist : Il2CppSystem.Object
             // unboxed the same way.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1047,12 +1047,12 @@ public class FolderAssist : Il2CppSystem.Object
             // Same marshalling, through the second native name comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortName_b__12_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1064,12 +1064,12 @@ public class FolderAssist : Il2CppSystem.Object
             // Two-entry comparison through the first native date comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_0_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1081,12 +1081,12 @@ public class FolderAssist : Il2CppSystem.Object
             // Same marshalling, through the second native date comparer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
-            var ptr = stackalloc IntPtr[2]
+            var args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(a),
                 IL2CPP.Il2CppObjectBaseToPtr(b)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortDate_b__13_1_Internal_Int32_FileInfo_FileInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }

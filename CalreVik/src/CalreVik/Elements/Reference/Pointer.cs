@@ -44,12 +44,12 @@ public class Pointer<T> : Il2CppSystem.Object
     {
         // The argument slots follow the native constructor's parameter order, with get first and
         // set second.
-        nint* ptr = stackalloc nint[2];
-        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(get);
+        nint* args = stackalloc nint[2];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(get);
         // The non-throwing conversion is used, so the default null set is passed as a zero
         // pointer.
-        ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(set);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_1_T_Action_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(set);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Pointer<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_1_T_Action_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
     static unsafe Pointer()

@@ -270,9 +270,9 @@ namespace CalreVik.Collections.Generic.Optimized
 				// One-slot argument array on the stack. il2cpp_runtime_invoke takes an array of
 				// pointer-sized argument entries, and a reference argument is given as its object
 				// pointer.
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_StringKeyDictionary_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// If the native constructor threw, the managed constructor throws as well, after
 				// the native allocation has already happened.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -305,9 +305,9 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(item);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Add_Private_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(item);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Add_Private_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -335,9 +335,9 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(item);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Contains_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(item);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Contains_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -352,9 +352,9 @@ namespace CalreVik.Collections.Generic.Optimized
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.ManagedStringToIl2Cpp(item);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Remove_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.ManagedStringToIl2Cpp(item);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_ICollection_System_String__Remove_Private_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
