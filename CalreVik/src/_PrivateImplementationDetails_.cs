@@ -227,7 +227,7 @@ public sealed class _PrivateImplementationDetails_ : global::Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the uint boxed, so the result is unboxed and its 4 bytes read as
 		// a uint.
-		return *(uint*)((IntPtr)IL2CPP.il2cpp_object_unbox(num)).ToPointer();
+		return *(uint*)(IL2CPP.il2cpp_object_unbox(num)).ToPointer();
 	}
 
 	/// <summary>

@@ -30,7 +30,7 @@ public static class LogEntryExtensions
         // One-slot argument array holding the source's native pointer, passed as the call's
         // argument list.
         nint* args = stackalloc nint[1];
-        *args = (nint)IL2CPP.Il2CppObjectBaseToPtr(source);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(source);
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogToUnityDebug_Public_Static_IDisposable_IObservable_1_LogEntry_0, IntPtr.Zero, (void**)args, out exception);
         // Throws before the result is read if the native call reported an exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);

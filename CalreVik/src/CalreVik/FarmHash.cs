@@ -146,7 +146,7 @@ namespace CalreVik
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The value-type result comes back boxed; unboxing gives the address of its data, and
             // the first 8 bytes there are read as the ulong.
-            return *(ulong*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(ulong*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
 
         /// <summary>

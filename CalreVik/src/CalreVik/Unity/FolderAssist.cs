@@ -351,7 +351,7 @@ public class FolderAssist : Il2CppSystem.Object
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // DateTime is a value type, so the getter's result arrives boxed. The struct is
                 // copied out by unboxing and dereferencing.
-                return *(Il2CppSystem.DateTime*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 

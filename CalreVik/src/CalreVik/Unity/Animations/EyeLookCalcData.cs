@@ -103,7 +103,7 @@ public class EyeLookCalcData : Il2CppSystem.Object {
             // The address is the object's base plus the field offset, and both are fetched on
             // every call; for example, base A with offset 16 reads the 16 bytes at A+16 as four
             // floats.
-            void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle0));
+            void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle0));
             // The Quaternion comes back as a copy, so changing the returned struct leaves the
             // native field as it was; assign the whole value through the setter instead.
             return *(UnityEngine.Quaternion*)pointer;
@@ -111,7 +111,7 @@ public class EyeLookCalcData : Il2CppSystem.Object {
         set {
             // Writes straight into native memory; this works only while the wrapped object is
             // still alive on the native side.
-            void* ptr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle0));
+            void* ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle0));
             *(UnityEngine.Quaternion*)ptr = value;
         }
     }
@@ -120,11 +120,11 @@ public class EyeLookCalcData : Il2CppSystem.Object {
         get {
             // Same offset pattern as FixAngle0, using the second field's handle, so the two angles
             // never share storage.
-            void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle1));
+            void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle1));
             return *(UnityEngine.Quaternion*)pointer;
         }
         set {
-            void* ptr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle1));
+            void* ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FixAngle1));
             *(UnityEngine.Quaternion*)ptr = value;
         }
     }
@@ -132,11 +132,11 @@ public class EyeLookCalcData : Il2CppSystem.Object {
     public unsafe float AngleHRate0 {
         get {
             // Reads four bytes as a float at this field's own offset.
-            void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate0));
+            void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate0));
             return *(float*)pointer;
         }
         set {
-            void* ptr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate0));
+            void* ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate0));
             *(float*)ptr = value;
         }
     }
@@ -144,11 +144,11 @@ public class EyeLookCalcData : Il2CppSystem.Object {
     public unsafe float AngleHRate1 {
         get {
             // The second horizontal rate sits at its own offset, separate from AngleHRate0.
-            void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate1));
+            void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate1));
             return *(float*)pointer;
         }
         set {
-            void* ptr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate1));
+            void* ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleHRate1));
             *(float*)ptr = value;
         }
     }
@@ -156,11 +156,11 @@ public class EyeLookCalcData : Il2CppSystem.Object {
     public unsafe float AngleVRate {
         get {
             // There is only one vertical rate, unlike the paired horizontal rates and angles.
-            void* pointer = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleVRate));
+            void* pointer = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleVRate));
             return *(float*)pointer;
         }
         set {
-            void* ptr = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleVRate));
+            void* ptr = (void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AngleVRate));
             *(float*)ptr = value;
         }
     }
